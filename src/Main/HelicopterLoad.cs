@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using REX.NTC2008ExceptionalLoad.Resources;
+using Strings = REX.NTC2008ExceptionalLoad.Resources.Strings;
 using REX.NTC2008ExceptionalLoad.Main.Algebra;
 using REX.NTC2008ExceptionalLoad.Main.Geometry;
 using RobotOM;

@@ -1,3 +1,5 @@
+using RobotOM;
+
 namespace REX.NTC2008ExceptionalLoad.Main.Geometry
 {
     public class Plane
@@ -19,6 +21,19 @@ namespace REX.NTC2008ExceptionalLoad.Main.Geometry
             b = (pt2.Z - pt1.Z) * (pt3.X - pt1.X) - (pt2.X - pt1.X) * (pt3.Z - pt1.Z);
             c = (pt2.X - pt1.X) * (pt3.Y - pt1.Y) - (pt3.X - pt1.X) * (pt2.Y - pt1.Y);
             d = -a * pt1.X - pt1.Y * b - pt1.Z * c;
+        }
+
+        /// <summary>
+        /// The plane of a panel, through the same three contour points that HelicopterLoad uses.
+        /// </summary>
+        public Plane( IRobotObjObject panel)
+            : this( HelicopterLoad.PanelPlanePoints( panel))
+        {
+        }
+
+        private Plane( RobotGeoPoint3D[] points)
+            : this( new Point3d( points[0]), new Point3d( points[1]), new Point3d( points[2]))
+        {
         }
 
         public override string ToString()

@@ -125,6 +125,7 @@ public class SubExplosion : REXExtensionControl
 		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPd, "Pd", (EUnitType)33, 1);
 		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPdCaseA, "PdA", (EUnitType)33, 1);
 		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPdCaseB, "PdB", (EUnitType)33, 1);
+		base.ThisExtension.DFM.SetUserValidation("ExplosionSelection", UserValidationOfSelection);
 		// V and Pv have a minimum of 0.01, which keeps Av/V and the Pv terms finite. Av may be 0.
 		base.ThisExtension.DFM.SetBaseMinValue("Av", forcePass: true, 0.0);
 		base.ThisExtension.DFM.SetBaseMinValue("V", forcePass: true, 0.01);

@@ -61,6 +61,8 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
 
             base.ThisExtension.DFM.AddUnitObject(this.rexEditBoxNewLoadCase, "NewLoadCaseName", Autodesk.REX.Framework.EUnitType.TEXT, 1);
             base.ThisExtension.DFM.AddUnitObject(this.rexEditBoxSelection, "Selection", Autodesk.REX.Framework.EUnitType.TEXT, 1);
+            base.ThisExtension.DFM.SetUserValidation("NewLoadCaseName", UserValidationOfLoadCaseName);
+            base.ThisExtension.DFM.SetUserValidation("Selection", UserValidationOfSelection);
             // Sets selectionIsCorrect from whatever selection text the box holds when the dialog
             // is built.
             UpdateVectorsDirection();
