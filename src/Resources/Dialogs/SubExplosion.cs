@@ -192,7 +192,7 @@ public class SubExplosion : REXExtensionControl
 	{
 		Data data = ((Extension)(object)base.ThisExtension).Data;
 		rexEditBoxAv.RefreshValidationStatus();
-		if ((int)rexEditBoxAv.ControlState != 0 && ((Control)rexEditBoxAv).Text != "")
+		if ((int)rexEditBoxAv.ControlState != 0 || ((Control)rexEditBoxAv).Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("Av", data.ExplosionAv);
 			UpdatePressureValues();
@@ -208,7 +208,7 @@ public class SubExplosion : REXExtensionControl
 	{
 		Data data = ((Extension)(object)base.ThisExtension).Data;
 		rexEditBoxV.RefreshValidationStatus();
-		if ((int)rexEditBoxV.ControlState != 0 && ((Control)rexEditBoxV).Text != "")
+		if ((int)rexEditBoxV.ControlState != 0 || ((Control)rexEditBoxV).Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("V", data.ExplosionV);
 			UpdatePressureValues();
@@ -224,7 +224,7 @@ public class SubExplosion : REXExtensionControl
 	{
 		Data data = ((Extension)(object)base.ThisExtension).Data;
 		rexEditBoxPv.RefreshValidationStatus();
-		if ((int)rexEditBoxPv.ControlState != 0 && ((Control)rexEditBoxPv).Text != "")
+		if ((int)rexEditBoxPv.ControlState != 0 || ((Control)rexEditBoxPv).Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("Pv", data.ExplosionPv);
 			UpdatePressureValues();
@@ -626,13 +626,20 @@ public class SubExplosion : REXExtensionControl
 
 	/// <summary>
 	/// Each call builds a fresh selection from the text and stores it in the field, replacing the
-	/// one from the previous call. Text that resolves to no objects returns false, so empty text
-	/// also fails.
+	/// one from the previous call. Text that can't be read, or that resolves to no objects, returns
+	/// false, so empty text also fails.
 	/// </summary>
 	private bool CheckSelection(string text)
 	{
 		selection = robotAppl.Project.Structure.Selections.Create((IRobotObjectType)4);
-		selection.FromText(text);
+		try
+		{
+			selection.FromText(text);
+		}
+		catch
+		{
+			return false;
+		}
 		if (selection.Count < 1)
 		{
 			return false;
