@@ -165,7 +165,8 @@ public class REXNoteView : TextBox
         if (path != null)
         {
             string html = File.ReadAllText(path);
-            html = html.Substring(html.IndexOf("<html>"));
+            int start = html.IndexOf("<html>");
+            html = html.Substring(start, html.IndexOf("</html>") - start);
             string text = WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]*>", "\n"));
             Lines = text.Split('\n').Select(line => line.Trim()).Where(line => line != "").ToArray();
         }
