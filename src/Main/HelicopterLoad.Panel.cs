@@ -12,7 +12,7 @@ namespace REX.NTC2008ExceptionalLoad.Main
         /// </summary>
         bool GetPanelContourPoints()
         {
-            if( robotSelection == null || robotSelection.Count != 1)
+            if( robotSelection.Count != 1)
                 return false;
 
             RobotGeoPoint3D[] points = PanelPlanePoints( robotProject.Structure.Objects.Get( robotSelection.Get( 1)));
