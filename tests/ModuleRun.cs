@@ -84,7 +84,7 @@ class ModuleRun
 
     /// <summary>
     /// Runs the action, closing each window that it opens, and gives the title of the first one,
-    /// or the text for a message box; null when none opened.
+    /// or the text for a message box (Mono's keeps it in msgbox_text); null when none opened.
     /// </summary>
     public static string ClosedWindow(Action action)
     {
