@@ -48,6 +48,7 @@ public class ResultsTests
         ModuleRun.Enter(run.Helicopter("rexEditBoxCenterZ"), "3");
         ModuleRun.Enter(run.Explosion("rexEditBoxExplosionNewLoadCase"), "Blast B");
         ModuleRun.Enter(run.Explosion("rexEditBoxAv"), "2");
+        ModuleRun.Enter(run.Explosion("rexEditBoxV"), "50");
         ModuleRun.Enter(run.Explosion("rexEditBoxT3T4"), "1.4");
         ModuleRun.Find<CheckBox>(run.Extension.Explosion, "checkBoxAvSuV").Checked = false;
         run.Extension.Layout.SelectLayout("L2");
@@ -61,8 +62,8 @@ public class ResultsTests
         Assert.Equal(new[] { "Landing A", "40000", "632455.53", "1", "0.5", "3" }, System.Array.ConvertAll(
             new[] { "rexEditBoxNewLoadCase", "rexEditBoxMass", "rexEditBoxForce", "rexEditBoxDirectionX", "rexEditBoxTeta", "rexEditBoxCenterZ" },
             name => opened.Helicopter(name).Text));
-        Assert.Equal(new[] { "Blast B", "2", "1.4" }, System.Array.ConvertAll(
-            new[] { "rexEditBoxExplosionNewLoadCase", "rexEditBoxAv", "rexEditBoxT3T4" }, name => opened.Explosion(name).Text));
+        Assert.Equal(new[] { "Blast B", "2", "50", "33000", "1.4" }, System.Array.ConvertAll(
+            new[] { "rexEditBoxExplosionNewLoadCase", "rexEditBoxAv", "rexEditBoxV", "rexEditBoxPd", "rexEditBoxT3T4" }, name => opened.Explosion(name).Text));
         Assert.False(ModuleRun.Find<CheckBox>(opened.Extension.Explosion, "checkBoxAvSuV").Checked);
         Assert.Equal("L1", opened.Extension.Layout.Current.Name);
     }

@@ -170,7 +170,10 @@ public class SubExplosion : REXExtensionControl
 		Data data = ((Extension)(object)base.ThisExtension).Data;
 		base.ThisExtension.DFM.SetDataText("ExplosionSelection", data.ExplosionSelection);
 		base.ThisExtension.DFM.SetDataText("ExplosionLoadCaseName", data.ExplosionNewLoadCaseName);
+		// Av's TextChanged reads V back from its box, which still holds V from before the load.
+		double explosionV = data.ExplosionV;
 		base.ThisExtension.DFM.SetDataBase("Av", data.ExplosionAv);
+		data.ExplosionV = explosionV;
 		base.ThisExtension.DFM.SetDataBase("V", data.ExplosionV);
 		base.ThisExtension.DFM.SetDataBase("P2", data.ExplosionP2);
 		base.ThisExtension.DFM.SetDataBase("T1T2", data.ExplosionT1T2);
