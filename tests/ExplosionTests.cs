@@ -28,12 +28,13 @@ public class ExplosionTests
     }
 
     [Theory]
-    [InlineData("rexEditBoxAv", "1")]
-    [InlineData("rexEditBoxV", "10")]
-    [InlineData("rexEditBoxPv", "10000")]
-    public void AnEmptiedBoxGetsItsStoredValueBackOnLeaving(string name, string stored)
+    [InlineData("rexEditBoxAv", "", "1")]
+    [InlineData("rexEditBoxV", "", "10")]
+    [InlineData("rexEditBoxPv", "", "10000")]
+    [InlineData("rexEditBoxAv", "0", "1")]
+    public void AnEmptiedOrRefusedBoxGetsItsStoredValueBackOnLeaving(string name, string typed, string stored)
     {
-        ModuleRun.Enter(run.Explosion(name), "");
+        ModuleRun.Enter(run.Explosion(name), typed);
 
         Assert.Equal(stored, run.Explosion(name).Text);
         Assert.Equal(new[] { "13000", "12000", "13000" }, Pressures());
@@ -89,10 +90,25 @@ public class ExplosionTests
         string output = Load();
 
         Assert.Contains("case 1 \"Explosion\"", output);
-        Assert.Contains("case 2 \"Analisi modale per esplosione\"", output);
+        Assert.Contains("case 2 \"Analisi modale per esplosione\": nature I_CN_POSITIONING_LOADS, analysis I_CAT_DYNAMIC_MODAL", output);
         Assert.Contains("case 3 \"Esplosione Time History\"", output);
         Assert.Contains("time-history function \"Explosion function\": (0, 0) (0.6, 0) (1.8, 1) (3.4, 0) (5.4, 0)", output);
         Assert.Contains("case 3 time-history parameters: case 1, function \"Explosion function\"", output);
+    }
+
+    [Fact]
+    public void LoadTakesTheFirstFreeCaseNumbers()
+    {
+        ModuleRun gapped = new ModuleRun("case 1 Dead\ncase 4 Live\n");
+        ModuleRun.Find<CheckBox>(gapped.Extension.Explosion, "checkBoxTimeHistory").Checked = true;
+        ModuleRun.Enter(gapped.Explosion("rexEditBoxExplosionSelection"), "1");
+
+        string output = ModuleRun.ModelOutput(() => ModuleRun.Click(ModuleRun.Find<Button>(gapped.Extension.Explosion, "buttonLoad")));
+
+        Assert.Contains("case 2 \"Explosion\"", output);
+        Assert.Contains("case 3 \"Analisi modale per esplosione\"", output);
+        Assert.Contains("case 5 \"Esplosione Time History\"", output);
+        Assert.Contains("case 5 time-history parameters: case 2,", output);
     }
 
     [Theory]

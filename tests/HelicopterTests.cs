@@ -109,6 +109,17 @@ public class HelicopterTests
     }
 
     [Fact]
+    public void AddLoadTakesTheFirstFreeCaseNumber()
+    {
+        ModuleRun gapped = new ModuleRun("case 1 Dead\ncase 3 Live\n");
+        ModuleRun.Enter(gapped.Helicopter("rexEditBoxSelection"), "1");
+
+        string output = ModuleRun.ModelOutput(() => ModuleRun.Click(ModuleRun.Find<Button>(gapped.Extension.Helicopter, "buttonAddLoad")));
+
+        Assert.Contains("case 2 \"Helicopter landing\"", output);
+    }
+
+    [Fact]
     public void TheLoadContourTurnsByTeta()
     {
         ModuleRun.Enter(run.Helicopter("rexEditBoxSelection"), "1");

@@ -13,20 +13,20 @@ using Xunit;
 /// <summary>
 /// The module started the way ExtensionModule.Run starts it, without showing the window, on a
 /// model of panels made for the run: 1 horizontal, 2 vertical, 3 inclined, and 4 whose first
-/// three points are aligned.
+/// three points are aligned. More model lines, such as existing load cases, may be given.
 /// </summary>
 class ModuleRun
 {
     public readonly Extension Extension;
 
-    public ModuleRun()
+    public ModuleRun(string modelLines = "")
     {
         string model = Path.Combine(Path.GetTempPath(), "ntc2008-test-model.txt");
         File.WriteAllText(model,
             "1  0 0 0  4 0 0  4 4 0  0 4 0\n" +
             "2  0 0 0  4 0 0  4 0 3  0 0 3\n" +
             "3  0 0 0  4 0 0  4 3 4  0 3 4\n" +
-            "4  0 0 0  2 0 0  4 0 0  4 4 0\n");
+            "4  0 0 0  2 0 0  4 0 0  4 4 0\n" + modelLines);
         Environment.SetEnvironmentVariable("ROBOT_MODEL", model);
 
         REX.NTC2008ExceptionalLoad.Application app = new REX.NTC2008ExceptionalLoad.Application();

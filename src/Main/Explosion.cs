@@ -37,17 +37,16 @@ namespace REX.NTC2008ExceptionalLoad.Main
 
         private void AddTimeHistory( int staticLoadCaseNumber, List<Point2d> points, double pressure)
         {
-			// New case numbers follow the current case count. With 3 cases, the modal case gets 4
-			// and the time-history case gets 5.
-			int nCaseNb = robotAppl.Project.Structure.Cases.GetAll().Count;
+			// Each new case takes the model's first free case number, so no existing case is hit.
+			int nCaseNb = robotAppl.Project.Structure.Cases.FreeNumber;
 
             // -----Analisi modale...
-            robotAppl.Project.Structure.Cases.CreateSimple( nCaseNb + 1, "Analisi modale per esplosione",
+            robotAppl.Project.Structure.Cases.CreateSimple( nCaseNb, "Analisi modale per esplosione",
                                                             IRobotCaseNature.I_CN_POSITIONING_LOADS,
-                                                            IRobotCaseAnalizeType.I_CAT_STATIC_DENSED_NODAL_MASSES);
+                                                            IRobotCaseAnalizeType.I_CAT_DYNAMIC_MODAL);
 
             //------------- T.H.
-            RobotOM.IRobotSimpleCase caseObject1 = robotAppl.Project.Structure.Cases.CreateSimple(nCaseNb + 2, "Esplosione Time History",
+            RobotOM.IRobotSimpleCase caseObject1 = robotAppl.Project.Structure.Cases.CreateSimple(robotAppl.Project.Structure.Cases.FreeNumber, "Esplosione Time History",
                                                                                                  IRobotCaseNature.I_CN_POSITIONING_LOADS,
                                                                                                  IRobotCaseAnalizeType.I_CAT_TIME_HISTORIES);
 		    RobotOM.IRobotTimeHistoryFunctionList imports = robotAppl.Project.Structure.Cases.TimeHistoryFunctions;

@@ -1,7 +1,7 @@
 // Stand-in for RobotOM, the host's structural model API, which is not to be had here. It holds
-// only the members that src/ calls. The model's panels are read from the text file named by the
-// environment variable ROBOT_MODEL: one panel a line, its number and then x y z of each contour
-// point ('#' starts a comment line). Every change that the module makes to the model is printed on
+// only the members that src/ calls. The model is read from the text file named by the environment
+// variable ROBOT_MODEL: one panel a line, its number and then x y z of each contour point, or an
+// existing load case as "case <number> <name>" ('#' starts a comment line). Every change that the module makes to the model is printed on
 // standard output.
 using System;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ public enum IRobotObjectType { I_OT_PANEL = 4 }
 
 public enum IRobotCaseNature { I_CN_ACCIDENTAL = 5, I_CN_POSITIONING_LOADS }
 
-public enum IRobotCaseAnalizeType { I_CAT_STATIC_LINEAR = 1, I_CAT_STATIC_DENSED_NODAL_MASSES, I_CAT_TIME_HISTORIES }
+public enum IRobotCaseAnalizeType { I_CAT_STATIC_LINEAR = 1, I_CAT_DYNAMIC_MODAL, I_CAT_TIME_HISTORIES }
 
 public enum IRobotLoadRecordType { I_LRT_UNIFORM, I_LRT_UNIFORM_IN_CONTOUR }
 
@@ -66,6 +66,7 @@ public class RobotProject
 public class RobotStructure
 {
     readonly Dictionary<int, RobotPanel> panels = new Dictionary<int, RobotPanel>();
+    readonly SortedSet<int> cases = new SortedSet<int>();
 
     internal RobotStructure(string modelPath)
     {
@@ -74,13 +75,18 @@ public class RobotStructure
             string[] fields = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
             if (fields.Length == 0 || fields[0].StartsWith("#"))
                 continue;
+            if (fields[0] == "case")
+            {
+                cases.Add(int.Parse(fields[1]));
+                continue;
+            }
             double[] c = fields.Skip(1).Select(f => double.Parse(f, CultureInfo.InvariantCulture)).ToArray();
             panels[int.Parse(fields[0])] = new RobotPanel(Enumerable.Range(0, c.Length / 3)
                 .Select(i => new RobotGeoPoint3D { X = c[3 * i], Y = c[3 * i + 1], Z = c[3 * i + 2] }).ToList());
         }
         Selections = new RobotSelections(panels.Keys);
         Objects = new RobotObjects(panels);
-        Cases = new RobotCases(panels.Keys);
+        Cases = new RobotCases(panels.Keys, cases);
     }
 
     public RobotSelections Selections { get; }
@@ -225,33 +231,28 @@ public class RobotGeoSegment
 public class RobotCases
 {
     readonly ICollection<int> panels;
-    int count;
+    readonly SortedSet<int> numbers;
 
-    internal RobotCases(ICollection<int> panels)
+    internal RobotCases(ICollection<int> panels, SortedSet<int> numbers)
     {
         this.panels = panels;
+        this.numbers = numbers;
     }
 
-    public RobotCaseCollection GetAll() => new RobotCaseCollection(count);
+    /// <summary>
+    /// The lowest case number that no case holds.
+    /// </summary>
+    public int FreeNumber => Enumerable.Range(1, numbers.Count + 1).First(n => !numbers.Contains(n));
 
     public IRobotSimpleCase CreateSimple(int number, string name, IRobotCaseNature nature, IRobotCaseAnalizeType analysis)
     {
-        count++;
+        if (!numbers.Add(number))
+            throw new InvalidOperationException("Case " + number + " already exists.");
         Console.WriteLine("case " + number + " \"" + name + "\": nature " + nature + ", analysis " + analysis);
         return new RobotSimpleCase(number, panels);
     }
 
     public IRobotTimeHistoryFunctionList TimeHistoryFunctions { get; } = new RobotTimeHistoryFunctionList();
-}
-
-public class RobotCaseCollection
-{
-    internal RobotCaseCollection(int count)
-    {
-        Count = count;
-    }
-
-    public int Count { get; }
 }
 
 public interface IRobotSimpleCase

@@ -289,8 +289,9 @@ namespace REX.NTC2008ExceptionalLoad.Main.Algebra
 
         public static Matrix operator *(Vector vect, Matrix mat)
             {
-            // Rows are sized by the vector length but the loop runs over mat.nrows, so every row
-            // index in the loop must exist in both the result and mat.
+            // Row i of mat is multiplied by vect[i]. The row loop runs to the larger of the row
+            // count and the vector length, so when the two differ the out-of-range access is caught
+            // and a message is shown.
             Matrix mtrx = new Matrix(vect.Lenght, mat.ncols);
             mtrx.nrows = vect.Lenght;
             mtrx.ncols = mat.ncols;
@@ -305,11 +306,11 @@ namespace REX.NTC2008ExceptionalLoad.Main.Algebra
                 }
             try
                 {
-                for (int i = 0; i < mat.nrows; i++)
+                for (int i = 0; i < lenght; i++)
                     {
-                    for (int j = 0; j < lenght; j++)
+                    for (int j = 0; j < mat.ncols; j++)
                         {
-                        mtrx.entries[i, j] = mat.entries[i, j] * vect[j];
+                        mtrx.entries[i, j] = mat.entries[i, j] * vect[i];
                         }
                     }
                 }

@@ -199,10 +199,12 @@ namespace REX.NTC2008ExceptionalLoad.Main.Algebra
         /// <summary>
         /// Values are compared exactly, with no tolerance. If op2 is longer, its extra entries are
         /// not checked, so (1,2) == (1,2,5) is true. If op2 is shorter, the result stays true after
-        /// the message.
+        /// the message. A null vector equals only null.
         /// </summary>
         public static bool operator == (Vector op1, Vector op2)
             {
+            if (ReferenceEquals(op1, null) || ReferenceEquals(op2, null))
+                return ReferenceEquals(op1, op2);
             bool result = true;
             try
                 {
@@ -229,12 +231,11 @@ namespace REX.NTC2008ExceptionalLoad.Main.Algebra
             }
 
         /// <summary>
-        /// A null or non-Vector argument reaches the operator through the cast; comparison does not
-        /// go through object equality.
+        /// A null or non-Vector argument is not equal.
         /// </summary>
         public override bool Equals(Object obj)
             {
-            return this == (Vector)obj;
+            return obj is Vector && this == (Vector)obj;
            }
 
         /// <summary>

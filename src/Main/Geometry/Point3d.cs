@@ -121,10 +121,12 @@ namespace REX.NTC2008ExceptionalLoad.Main.Geometry
             return new Point3d() { x = op1.x - op2.x, y = op1.y - op2.y, z = op1.z - op2.z };
         }
         /// <summary>
-        /// Exact floating-point comparison of all three coordinates.
+        /// Exact floating-point comparison of all three coordinates. A null point equals only null.
         /// </summary>
         public static bool operator ==( Point3d op1, Point3d op2)
         {
+            if (ReferenceEquals(op1, null) || ReferenceEquals(op2, null))
+                return ReferenceEquals(op1, op2);
             try
             {
                 if (op1.x == op2.x && op1.y == op2.y && op1.z == op2.z) return (true);
@@ -137,6 +139,8 @@ namespace REX.NTC2008ExceptionalLoad.Main.Geometry
         }
         public static bool operator !=( Point3d op1, Point3d op2)
         {
+            if (ReferenceEquals(op1, null) || ReferenceEquals(op2, null))
+                return !ReferenceEquals(op1, op2);
             try
             {
                 if (op1.x != op2.x || op1.y != op2.y || op1.z != op2.z)
@@ -150,12 +154,12 @@ namespace REX.NTC2008ExceptionalLoad.Main.Geometry
         }
         public override bool Equals( Object obj)
         {
-            return this == (Point3d)obj;
+            return obj is Point3d && this == (Point3d)obj;
         }
 
         public override int GetHashCode()
         {
-            return ( base.GetHashCode());
+            return ( x.GetHashCode() ^ y.GetHashCode() * 31 ^ z.GetHashCode() * 961);
         }
         #endregion
         public override string ToString()

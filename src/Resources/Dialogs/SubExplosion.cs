@@ -126,8 +126,8 @@ public class SubExplosion : REXExtensionControl
 		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPdCaseA, "PdA", (EUnitType)33, 1);
 		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPdCaseB, "PdB", (EUnitType)33, 1);
 		base.ThisExtension.DFM.SetUserValidation("ExplosionSelection", UserValidationOfSelection);
-		// V and Pv have a minimum of 0.01, which keeps Av/V and the Pv terms finite. Av may be 0.
-		base.ThisExtension.DFM.SetBaseMinValue("Av", forcePass: true, 0.0);
+		// Av, V and Pv have a minimum of 0.01, which keeps Av/V and the case-B term finite.
+		base.ThisExtension.DFM.SetBaseMinValue("Av", forcePass: true, 0.01);
 		base.ThisExtension.DFM.SetBaseMinValue("V", forcePass: true, 0.01);
 		base.ThisExtension.DFM.SetBaseMinValue("Pv", forcePass: true, 0.01);
 		base.ThisExtension.DFM.SetBaseMinValue("T1T2", forcePass: true, 0.01);
@@ -249,6 +249,7 @@ public class SubExplosion : REXExtensionControl
 		SetDataNewLoadCaseName();
 		SetDataAv();
 		SetDataV();
+		SetDataPv();
 		SetDataT1T2();
 		SetDataT2T3();
 		SetDataT3T4();
@@ -567,8 +568,8 @@ public class SubExplosion : REXExtensionControl
 		if (CheckSelection(base.ThisExtension.DFM.GetDataText("ExplosionSelection")))
 		{
 			double explosionPd = data.ExplosionPd;
-			// The new case number is one more than the number of cases that exist now.
-			int caseNumber = robotAppl.Project.Structure.Cases.GetAll().Count + 1;
+			// The new case takes the model's first free case number.
+			int caseNumber = robotAppl.Project.Structure.Cases.FreeNumber;
 			IRobotSimpleCase robotSimpleCase = robotAppl.Project.Structure.Cases.CreateSimple(caseNumber, data.ExplosionNewLoadCaseName, (IRobotCaseNature)5, (IRobotCaseAnalizeType)1);
 			// PointTimeHistory returns null when the time-history box is unchecked, so the load is
 			// then added without a time history.

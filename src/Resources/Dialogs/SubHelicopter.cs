@@ -179,7 +179,8 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
             SetDataCenterZ();
 
             SetDataSelection();
-            data.HelicopterSelection = rexEditBoxSelection.Text;
+            if (rexEditBoxSelection.ControlState == EControlState.CORRECT)
+                data.HelicopterSelection = rexEditBoxSelection.Text;
         }
 
         private void SetDataSelection()
@@ -838,12 +839,12 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
             if (selectionIsCorrect)
             {
                 Data data = ((Extension)base.ThisExtension).Data;
-                // The new case is numbered one above the current number of cases. It is created
-                // with an accidental nature and linear static analysis.
-                int caseCount = robotAppl.Project.Structure.Cases.GetAll().Count;
+                // The new case takes the model's first free case number. It is created with an
+                // accidental nature and linear static analysis.
+                int caseNumber = robotAppl.Project.Structure.Cases.FreeNumber;
                 IRobotSimpleCase sCase =
                     (IRobotSimpleCase)robotAppl.Project.Structure.Cases.CreateSimple(
-                    caseCount + 1,
+                    caseNumber,
                     data.HelicopterNewLoadCaseName,
                     IRobotCaseNature.I_CN_ACCIDENTAL,
                     IRobotCaseAnalizeType.I_CAT_STATIC_LINEAR);
