@@ -1,8 +1,8 @@
 // Stand-in for RobotOM, the host's structural model API, which is not to be had here. It holds
 // only the members that src/ calls. The model is read from the text file named by the environment
 // variable ROBOT_MODEL: one panel a line, its number and then x y z of each contour point, or an
-// existing load case as "case <number> <name>" ('#' starts a comment line). Every change that the module makes to the model is printed on
-// standard output.
+// existing load case as "case <number> <name>" ('#' starts a comment line). Every change that the
+// module makes to the model is printed on standard output.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -66,10 +66,10 @@ public class RobotProject
 public class RobotStructure
 {
     readonly Dictionary<int, RobotPanel> panels = new Dictionary<int, RobotPanel>();
-    readonly SortedSet<int> cases = new SortedSet<int>();
 
     internal RobotStructure(string modelPath)
     {
+        SortedSet<int> cases = new SortedSet<int>();
         foreach (string line in modelPath == null ? new string[0] : File.ReadAllLines(modelPath))
         {
             string[] fields = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
