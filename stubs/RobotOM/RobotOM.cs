@@ -342,15 +342,10 @@ public interface IRobotTimeHistoryFunctionList
 
 class RobotTimeHistoryFunctionList : IRobotTimeHistoryFunctionList
 {
-    readonly Dictionary<string, RobotTimeHistoryPointsCollection> functions = new Dictionary<string, RobotTimeHistoryPointsCollection>();
-
     public RobotTimeHistoryPointsCollection Create() => new RobotTimeHistoryPointsCollection();
 
-    public void Store(string name, RobotTimeHistoryPointsCollection points)
-    {
-        functions[name] = points;
+    public void Store(string name, RobotTimeHistoryPointsCollection points) =>
         Console.WriteLine("time-history function \"" + name + "\": " + points);
-    }
 }
 
 public class RobotTimeHistoryPointsCollection
@@ -427,9 +422,9 @@ class RobotView : IRobotView3
 
 public class RobotViewParamsDisplay
 {
-    readonly Dictionary<IRobotViewDisplayAttributes, bool> values = new Dictionary<IRobotViewDisplayAttributes, bool>();
-
-    public void Set(IRobotViewDisplayAttributes attribute, bool value) => values[attribute] = value;
+    public void Set(IRobotViewDisplayAttributes attribute, bool value)
+    {
+    }
 }
 
 public class RobotWindow
