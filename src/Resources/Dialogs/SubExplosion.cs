@@ -102,7 +102,7 @@ public class SubExplosion : REXExtensionControl
 
 	private GroupBox groupBoxSelection;
 
-	internal Extension ThisMainExtension => (Extension)(object)base.ThisExtension;
+	internal Extension ThisMainExtension => (Extension)base.ThisExtension;
 
 	public SubExplosion(REXExtension Ext)
 		: base(Ext)
@@ -110,21 +110,21 @@ public class SubExplosion : REXExtensionControl
 		InitializeComponent();
 		// Exposed so the host can refresh the load button's state from outside the dialog.
 		updateButtonsStates = UpdateButtons;
-		robotAppl = (RobotApplication)(object)base.ThisApplication.ThisExtension.Robot.RobotApplication;
+		robotAppl = (RobotApplication)base.ThisApplication.ThisExtension.Robot.RobotApplication;
 		explosion = new Explosion(robotAppl);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxExplosionSelection, "ExplosionSelection", (EUnitType)59, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxExplosionNewLoadCase, "ExplosionLoadCaseName", (EUnitType)59, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxAv, "Av", (EUnitType)19, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxV, "V", (EUnitType)20, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxP2, "P2", (EUnitType)56, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxT1T2, "T1T2", (EUnitType)40, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxT2T3, "T2T3", (EUnitType)40, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxT3T4, "T3T4", (EUnitType)40, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxT4T5, "T4T5", (EUnitType)40, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPv, "Pv", (EUnitType)33, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPd, "Pd", (EUnitType)33, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPdCaseA, "PdA", (EUnitType)33, 1);
-		base.ThisExtension.DFM.AddUnitObject((IUnitObject)rexEditBoxPdCaseB, "PdB", (EUnitType)33, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxExplosionSelection, "ExplosionSelection", EUnitType.TEXT, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxExplosionNewLoadCase, "ExplosionLoadCaseName", EUnitType.TEXT, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxAv, "Av", EUnitType.AREA, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxV, "V", EUnitType.VOLUME, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxP2, "P2", EUnitType.PERCENT, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxT1T2, "T1T2", EUnitType.TIME, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxT2T3, "T2T3", EUnitType.TIME, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxT3T4, "T3T4", EUnitType.TIME, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxT4T5, "T4T5", EUnitType.TIME, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxPv, "Pv", EUnitType.PRESSURE, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxPd, "Pd", EUnitType.PRESSURE, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxPdCaseA, "PdA", EUnitType.PRESSURE, 1);
+		base.ThisExtension.DFM.AddUnitObject(rexEditBoxPdCaseB, "PdB", EUnitType.PRESSURE, 1);
 		base.ThisExtension.DFM.SetUserValidation("ExplosionSelection", UserValidationOfSelection);
 		// Av, V and Pv have a minimum of 0.01, which keeps Av/V and the case-B term finite.
 		base.ThisExtension.DFM.SetBaseMinValue("Av", forcePass: true, 0.01);
@@ -154,11 +154,11 @@ public class SubExplosion : REXExtensionControl
 	{
 		if (CheckSelection(base.ThisExtension.DFM.GetDataText("ExplosionSelection")))
 		{
-			((Control)buttonLoad).Enabled = true;
+			buttonLoad.Enabled = true;
 			return;
 		}
-		((Control)buttonLoad).Enabled = false;
-		((Control)rexEditBoxExplosionSelection).BackColor = rexEditBoxExplosionSelection.ColorBackgroundError;
+		buttonLoad.Enabled = false;
+		rexEditBoxExplosionSelection.BackColor = rexEditBoxExplosionSelection.ColorBackgroundError;
 	}
 
 	/// <summary>
@@ -167,7 +167,7 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	public void SetDialog()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		base.ThisExtension.DFM.SetDataText("ExplosionSelection", data.ExplosionSelection);
 		base.ThisExtension.DFM.SetDataText("ExplosionLoadCaseName", data.ExplosionNewLoadCaseName);
 		// Av's TextChanged reads V back from its box, which still holds V from before the load.
@@ -193,9 +193,9 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void SetDataAv()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxAv.RefreshValidationStatus();
-		if ((int)rexEditBoxAv.ControlState != 0 || ((Control)rexEditBoxAv).Text == "")
+		if (rexEditBoxAv.ControlState != EControlState.CORRECT || rexEditBoxAv.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("Av", data.ExplosionAv);
 			UpdatePressureValues();
@@ -209,9 +209,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void SetDataV()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxV.RefreshValidationStatus();
-		if ((int)rexEditBoxV.ControlState != 0 || ((Control)rexEditBoxV).Text == "")
+		if (rexEditBoxV.ControlState != EControlState.CORRECT || rexEditBoxV.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("V", data.ExplosionV);
 			UpdatePressureValues();
@@ -225,9 +225,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void SetDataPv()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxPv.RefreshValidationStatus();
-		if ((int)rexEditBoxPv.ControlState != 0 || ((Control)rexEditBoxPv).Text == "")
+		if (rexEditBoxPv.ControlState != EControlState.CORRECT || rexEditBoxPv.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("Pv", data.ExplosionPv);
 			UpdatePressureValues();
@@ -244,7 +244,7 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	public void SetData()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		SetDataSelection();
 		SetDataNewLoadCaseName();
 		SetDataAv();
@@ -264,18 +264,18 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void rexEditBoxAv_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxAv.ControlState == 0 && ((Control)rexEditBoxAv).Text != "")
+		if (rexEditBoxAv.ControlState == EControlState.CORRECT && rexEditBoxAv.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionAv = base.ThisExtension.DFM.GetDataBase("Av");
+			((Extension)base.ThisExtension).Data.ExplosionAv = base.ThisExtension.DFM.GetDataBase("Av");
 			UpdatePressureValues();
 		}
 	}
 
 	private void rexEditBoxV_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxV.ControlState == 0 && ((Control)rexEditBoxV).Text != "")
+		if (rexEditBoxV.ControlState == EControlState.CORRECT && rexEditBoxV.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionV = base.ThisExtension.DFM.GetDataBase("V");
+			((Extension)base.ThisExtension).Data.ExplosionV = base.ThisExtension.DFM.GetDataBase("V");
 			UpdatePressureValues();
 		}
 	}
@@ -292,9 +292,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void rexEditBoxPv_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxPv.ControlState == 0 && ((Control)rexEditBoxPv).Text != "")
+		if (rexEditBoxPv.ControlState == EControlState.CORRECT && rexEditBoxPv.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionPv = base.ThisExtension.DFM.GetDataBase("Pv");
+			((Extension)base.ThisExtension).Data.ExplosionPv = base.ThisExtension.DFM.GetDataBase("Pv");
 			UpdatePressureValues();
 		}
 	}
@@ -306,7 +306,7 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private bool ControlAvOnV()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		if (checkBoxAvSuV.Checked)
 		{
 			double ratio = data.ExplosionAv / data.ExplosionV;
@@ -325,8 +325,8 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void UpdatePressureValues()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
-		if ((int)rexEditBoxPv.ControlState == 0 && !(((Control)rexEditBoxPv).Text == "") && (int)rexEditBoxAv.ControlState == 0 && !(((Control)rexEditBoxAv).Text == "") && (int)rexEditBoxV.ControlState == 0 && !(((Control)rexEditBoxV).Text == ""))
+		Data data = ((Extension)base.ThisExtension).Data;
+		if (rexEditBoxPv.ControlState == EControlState.CORRECT && rexEditBoxPv.Text != "" && rexEditBoxAv.ControlState == EControlState.CORRECT && rexEditBoxAv.Text != "" && rexEditBoxV.ControlState == EControlState.CORRECT && rexEditBoxV.Text != "")
 		{
 			// Case A: (3 + Pv/1000)·1000. For example, Pv = 3000 gives (3 + 3)·1000 = 6000.
 			data.ExplosionPdCaseA = (3.0 + data.ExplosionPv / 1000.0) * 1000.0;
@@ -367,33 +367,33 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void rexEditBoxT1T2_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxT1T2.ControlState == 0 && ((Control)rexEditBoxT1T2).Text != "")
+		if (rexEditBoxT1T2.ControlState == EControlState.CORRECT && rexEditBoxT1T2.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionT1T2 = base.ThisExtension.DFM.GetDataBase("T1T2");
+			((Extension)base.ThisExtension).Data.ExplosionT1T2 = base.ThisExtension.DFM.GetDataBase("T1T2");
 		}
 	}
 
 	private void rexEditBoxT2T3_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxT2T3.ControlState == 0 && ((Control)rexEditBoxT2T3).Text != "")
+		if (rexEditBoxT2T3.ControlState == EControlState.CORRECT && rexEditBoxT2T3.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionT2T3 = base.ThisExtension.DFM.GetDataBase("T2T3");
+			((Extension)base.ThisExtension).Data.ExplosionT2T3 = base.ThisExtension.DFM.GetDataBase("T2T3");
 		}
 	}
 
 	private void rexEditBoxT3T4_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxT3T4.ControlState == 0 && ((Control)rexEditBoxT3T4).Text != "")
+		if (rexEditBoxT3T4.ControlState == EControlState.CORRECT && rexEditBoxT3T4.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionT3T4 = base.ThisExtension.DFM.GetDataBase("T3T4");
+			((Extension)base.ThisExtension).Data.ExplosionT3T4 = base.ThisExtension.DFM.GetDataBase("T3T4");
 		}
 	}
 
 	private void rexEditBoxP2_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxP2.ControlState == 0 && ((Control)rexEditBoxP2).Text != "")
+		if (rexEditBoxP2.ControlState == EControlState.CORRECT && rexEditBoxP2.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionP2 = base.ThisExtension.DFM.GetDataBase("P2");
+			((Extension)base.ThisExtension).Data.ExplosionP2 = base.ThisExtension.DFM.GetDataBase("P2");
 		}
 	}
 
@@ -403,9 +403,9 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void SetDataT1T2()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxT1T2.RefreshValidationStatus();
-		if ((int)rexEditBoxT1T2.ControlState != 0 || !(((Control)rexEditBoxT1T2).Text != ""))
+		if (rexEditBoxT1T2.ControlState != EControlState.CORRECT || rexEditBoxT1T2.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("T1T2", data.ExplosionT1T2);
 		}
@@ -418,9 +418,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void SetDataT2T3()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxT2T3.RefreshValidationStatus();
-		if ((int)rexEditBoxT2T3.ControlState != 0 || !(((Control)rexEditBoxT2T3).Text != ""))
+		if (rexEditBoxT2T3.ControlState != EControlState.CORRECT || rexEditBoxT2T3.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("T2T3", data.ExplosionT2T3);
 		}
@@ -433,9 +433,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void SetDataT3T4()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxT3T4.RefreshValidationStatus();
-		if ((int)rexEditBoxT3T4.ControlState != 0 || !(((Control)rexEditBoxT3T4).Text != ""))
+		if (rexEditBoxT3T4.ControlState != EControlState.CORRECT || rexEditBoxT3T4.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("T3T4", data.ExplosionT3T4);
 		}
@@ -448,9 +448,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void SetDataT4T5()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxT4T5.RefreshValidationStatus();
-		if ((int)rexEditBoxT4T5.ControlState != 0 || !(((Control)rexEditBoxT4T5).Text != ""))
+		if (rexEditBoxT4T5.ControlState != EControlState.CORRECT || rexEditBoxT4T5.Text == "")
 		{
 			base.ThisExtension.DFM.SetDataBase("T4T5", data.ExplosionT4T5);
 		}
@@ -463,11 +463,11 @@ public class SubExplosion : REXExtensionControl
 
 	private void SetDataP2()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		rexEditBoxP2.RefreshValidationStatus();
 		// This is decided on ControlState alone; unlike the time fields, empty text is not tested
 		// here.
-		if ((int)rexEditBoxP2.ControlState != 0)
+		if (rexEditBoxP2.ControlState != EControlState.CORRECT)
 		{
 			base.ThisExtension.DFM.SetDataBase("P2", data.ExplosionP2);
 		}
@@ -505,9 +505,9 @@ public class SubExplosion : REXExtensionControl
 
 	private void rexEditBoxT4T5_TextChanged(object sender, EventArgs e)
 	{
-		if ((int)rexEditBoxT4T5.ControlState == 0 && ((Control)rexEditBoxT4T5).Text != "")
+		if (rexEditBoxT4T5.ControlState == EControlState.CORRECT && rexEditBoxT4T5.Text != "")
 		{
-			((Extension)(object)base.ThisExtension).Data.ExplosionT4T5 = base.ThisExtension.DFM.GetDataBase("T4T5");
+			((Extension)base.ThisExtension).Data.ExplosionT4T5 = base.ThisExtension.DFM.GetDataBase("T4T5");
 		}
 	}
 
@@ -517,7 +517,7 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void checkBoxP3_CheckedChanged(object sender, EventArgs e)
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		if (data.ExplosionT2T3 > data.ExplosionT3T4)
 		{
 			data.ExplosionT2T3 = data.ExplosionT3T4;
@@ -538,7 +538,7 @@ public class SubExplosion : REXExtensionControl
 	{
 		if (checkBoxTimeHistory.Checked)
 		{
-			Data data = ((Extension)(object)base.ThisExtension).Data;
+			Data data = ((Extension)base.ThisExtension).Data;
 			return new List<Point2d>
 			{
 				new Point2d(0.0, 0.0),
@@ -558,7 +558,7 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void buttonLoad_Click(object sender, EventArgs e)
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		if (!ControlAvOnV())
 		{
 			MessageBox.Show(Texts.Message_Explosion_Ratio_AvV);
@@ -567,13 +567,12 @@ public class SubExplosion : REXExtensionControl
 		}
 		if (CheckSelection(base.ThisExtension.DFM.GetDataText("ExplosionSelection")))
 		{
-			double explosionPd = data.ExplosionPd;
 			// The new case takes the model's first free case number.
 			int caseNumber = robotAppl.Project.Structure.Cases.FreeNumber;
-			IRobotSimpleCase robotSimpleCase = robotAppl.Project.Structure.Cases.CreateSimple(caseNumber, data.ExplosionNewLoadCaseName, (IRobotCaseNature)5, (IRobotCaseAnalizeType)1);
+			IRobotSimpleCase robotSimpleCase = robotAppl.Project.Structure.Cases.CreateSimple(caseNumber, data.ExplosionNewLoadCaseName, IRobotCaseNature.I_CN_ACCIDENTAL, IRobotCaseAnalizeType.I_CAT_STATIC_LINEAR);
 			// PointTimeHistory returns null when the time-history box is unchecked, so the load is
 			// then added without a time history.
-			explosion.AddLoadCase(robotSimpleCase, explosionPd, data.ExplosionSelection, PointTimeHistory());
+			explosion.AddLoadCase(robotSimpleCase, data.ExplosionPd, data.ExplosionSelection, PointTimeHistory());
 			data.LoadCaseAdded = true;
 			// Notes are written only after the load case has been added.
 			AddCalculationNotes();
@@ -586,16 +585,16 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void SetDataSelection()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		if (CheckSelection(base.ThisExtension.DFM.GetDataText("ExplosionSelection")))
 		{
-			((Control)buttonLoad).Enabled = true;
+			buttonLoad.Enabled = true;
 			data.ExplosionSelection = base.ThisExtension.DFM.GetDataText("ExplosionSelection");
 		}
 		else
 		{
-			((Control)rexEditBoxExplosionSelection).BackColor = rexEditBoxExplosionSelection.ColorBackgroundError;
-			((Control)buttonLoad).Enabled = false;
+			rexEditBoxExplosionSelection.BackColor = rexEditBoxExplosionSelection.ColorBackgroundError;
+			buttonLoad.Enabled = false;
 		}
 	}
 
@@ -612,19 +611,19 @@ public class SubExplosion : REXExtensionControl
 	{
 		if (checkBoxTimeHistory.Checked)
 		{
-			((Control)rexEditBoxT1T2).Enabled = true;
-			((Control)rexEditBoxT2T3).Enabled = true;
-			((Control)rexEditBoxT3T4).Enabled = true;
-			((Control)rexEditBoxT4T5).Enabled = true;
-			((Control)rexEditBoxP2).Enabled = true;
+			rexEditBoxT1T2.Enabled = true;
+			rexEditBoxT2T3.Enabled = true;
+			rexEditBoxT3T4.Enabled = true;
+			rexEditBoxT4T5.Enabled = true;
+			rexEditBoxP2.Enabled = true;
 		}
 		else
 		{
-			((Control)rexEditBoxT1T2).Enabled = false;
-			((Control)rexEditBoxT2T3).Enabled = false;
-			((Control)rexEditBoxT3T4).Enabled = false;
-			((Control)rexEditBoxT4T5).Enabled = false;
-			((Control)rexEditBoxP2).Enabled = false;
+			rexEditBoxT1T2.Enabled = false;
+			rexEditBoxT2T3.Enabled = false;
+			rexEditBoxT3T4.Enabled = false;
+			rexEditBoxT4T5.Enabled = false;
+			rexEditBoxP2.Enabled = false;
 		}
 	}
 
@@ -635,7 +634,7 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private bool CheckSelection(string text)
 	{
-		selection = robotAppl.Project.Structure.Selections.Create((IRobotObjectType)4);
+		selection = robotAppl.Project.Structure.Selections.Create(IRobotObjectType.I_OT_PANEL);
 		try
 		{
 			selection.FromText(text);
@@ -667,14 +666,14 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void SetDataNewLoadCaseName()
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
-		if ((int)rexEditBoxExplosionNewLoadCase.ControlState != 0 || !(((Control)rexEditBoxExplosionNewLoadCase).Text != ""))
+		Data data = ((Extension)base.ThisExtension).Data;
+		if (rexEditBoxExplosionNewLoadCase.ControlState != EControlState.CORRECT || rexEditBoxExplosionNewLoadCase.Text == "")
 		{
-			((Control)rexEditBoxExplosionNewLoadCase).Text = data.ExplosionNewLoadCaseName;
+			rexEditBoxExplosionNewLoadCase.Text = data.ExplosionNewLoadCaseName;
 		}
 		else
 		{
-			data.ExplosionNewLoadCaseName = ((Control)rexEditBoxExplosionNewLoadCase).Text;
+			data.ExplosionNewLoadCaseName = rexEditBoxExplosionNewLoadCase.Text;
 		}
 	}
 
@@ -688,20 +687,20 @@ public class SubExplosion : REXExtensionControl
 	/// </summary>
 	private void rexEditBoxExplosionNewLoadCase_TextChanged(object sender, EventArgs e)
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
-		if ((int)rexEditBoxExplosionNewLoadCase.ControlState != 0)
+		Data data = ((Extension)base.ThisExtension).Data;
+		if (rexEditBoxExplosionNewLoadCase.ControlState != EControlState.CORRECT)
 		{
-			((Control)rexEditBoxExplosionNewLoadCase).BackColor = rexEditBoxExplosionNewLoadCase.ColorBackgroundError;
+			rexEditBoxExplosionNewLoadCase.BackColor = rexEditBoxExplosionNewLoadCase.ColorBackgroundError;
 		}
 		else
 		{
-			data.ExplosionNewLoadCaseName = ((Control)rexEditBoxExplosionNewLoadCase).Text;
+			data.ExplosionNewLoadCaseName = rexEditBoxExplosionNewLoadCase.Text;
 		}
 	}
 
 	private void checkBoxAvSuV_CheckedChanged(object sender, EventArgs e)
 	{
-		Data data = ((Extension)(object)base.ThisExtension).Data;
+		Data data = ((Extension)base.ThisExtension).Data;
 		if (checkBoxAvSuV.Checked)
 		{
 			data.ExplosionCheckAvV = true;
@@ -721,19 +720,19 @@ public class SubExplosion : REXExtensionControl
 		IXHTMLDocument document = base.ThisExtension.ROHTMLDocument();
 		document.NumberedHeaders = true;
 		IXHTMLElement body = document.Body;
-		body.AddHeader((short)1, ((Extension)(object)base.ThisExtension).Data.ExplosionNewLoadCaseName).AddAttribute("align", "center");
+		body.AddHeader(1, ((Extension)base.ThisExtension).Data.ExplosionNewLoadCaseName).AddAttribute("align", "center");
 		body.AddLineBreak();
 		IXHTMLElement blockquote = body.AddBlockquote("");
-		blockquote.AddLine(Texts.PanelSelection + ((Control)rexEditBoxExplosionSelection).Text + "\n");
-		blockquote.AddLine(Texts.StaticForce + ((Control)rexEditBoxExplosionNewLoadCase).Text + "\n");
-		blockquote.AddLine("Av = " + ((Control)rexEditBoxAv).Text + "\n");
-		blockquote.AddLine("V = " + ((Control)rexEditBoxV).Text + "\n");
-		blockquote.AddLine("Pv = " + ((Control)rexEditBoxPv).Text + "\n");
-		blockquote.AddLine("Pd = " + ((Control)rexEditBoxPd).Text + "\n");
+		blockquote.AddLine(Texts.PanelSelection + rexEditBoxExplosionSelection.Text + "\n");
+		blockquote.AddLine(Texts.StaticForce + rexEditBoxExplosionNewLoadCase.Text + "\n");
+		blockquote.AddLine("Av = " + rexEditBoxAv.Text + "\n");
+		blockquote.AddLine("V = " + rexEditBoxV.Text + "\n");
+		blockquote.AddLine("Pv = " + rexEditBoxPv.Text + "\n");
+		blockquote.AddLine("Pd = " + rexEditBoxPd.Text + "\n");
 		// The notes file is named after the extension and saved in the user location folder with a
 		// .mht extension.
-		string text = base.ThisExtension.GetREXEnvironment().GetUserLocation() + "\\" + base.ThisApplication.Context2.Extension.Name + ".mht";
-		document.SaveAsSingleFile(text);
+		string fileName = base.ThisExtension.GetREXEnvironment().GetUserLocation() + "\\" + base.ThisApplication.Context2.Extension.Name + ".mht";
+		document.SaveAsSingleFile(fileName);
 	}
 
 	protected override void Dispose(bool disposing)
@@ -788,32 +787,32 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxExplosionSelection = new REXEditBox();
 		label7 = new Label();
 		groupBoxSelection = new GroupBox();
-		((Control)groupBoxPressure).SuspendLayout();
-		((Control)groupBoxEnvParameters).SuspendLayout();
-		((Control)groupBoxTimeHistory).SuspendLayout();
+		groupBoxPressure.SuspendLayout();
+		groupBoxEnvParameters.SuspendLayout();
+		groupBoxTimeHistory.SuspendLayout();
 		((ISupportInitialize)pictureBoxTimeHistory).BeginInit();
-		((Control)groupBoxTImeHistoryParameters).SuspendLayout();
-		((Control)groupBoxLoadCase).SuspendLayout();
-		((Control)groupBoxSelection).SuspendLayout();
-		((Control)this).SuspendLayout();
-		((Control)groupBoxPressure).Controls.Add((Control)(object)buttonLoad);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)rexEditBoxPd);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)rexEditBoxPdCaseB);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)rexEditBoxPdCaseA);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)rexEditBoxPv);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)groupBoxEnvParameters);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)labelPd);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)labelPdb);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)labelPda);
-		((Control)groupBoxPressure).Controls.Add((Control)(object)labelPv);
-		componentResourceManager.ApplyResources((object)groupBoxPressure, "groupBoxPressure");
-		((Control)groupBoxPressure).Name = "groupBoxPressure";
+		groupBoxTImeHistoryParameters.SuspendLayout();
+		groupBoxLoadCase.SuspendLayout();
+		groupBoxSelection.SuspendLayout();
+		SuspendLayout();
+		groupBoxPressure.Controls.Add(buttonLoad);
+		groupBoxPressure.Controls.Add(rexEditBoxPd);
+		groupBoxPressure.Controls.Add(rexEditBoxPdCaseB);
+		groupBoxPressure.Controls.Add(rexEditBoxPdCaseA);
+		groupBoxPressure.Controls.Add(rexEditBoxPv);
+		groupBoxPressure.Controls.Add(groupBoxEnvParameters);
+		groupBoxPressure.Controls.Add(labelPd);
+		groupBoxPressure.Controls.Add(labelPdb);
+		groupBoxPressure.Controls.Add(labelPda);
+		groupBoxPressure.Controls.Add(labelPv);
+		componentResourceManager.ApplyResources(groupBoxPressure, "groupBoxPressure");
+		groupBoxPressure.Name = "groupBoxPressure";
 		groupBoxPressure.TabStop = false;
-		componentResourceManager.ApplyResources((object)buttonLoad, "buttonLoad");
-		((Control)buttonLoad).Name = "buttonLoad";
+		componentResourceManager.ApplyResources(buttonLoad, "buttonLoad");
+		buttonLoad.Name = "buttonLoad";
 		buttonLoad.UseVisualStyleBackColor = true;
-		((Control)buttonLoad).Click += new EventHandler(buttonLoad_Click);
-		((Control)rexEditBoxPd).BackColor = SystemColors.Window;
+		buttonLoad.Click += new EventHandler(buttonLoad_Click);
+		rexEditBoxPd.BackColor = SystemColors.Window;
 		rexEditBoxPd.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxPd.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxPd.ColorBackgroundStandard = Color.LightGray;
@@ -821,22 +820,22 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxPd.ComplexSpaceSeparator = false;
 		rexEditBoxPd.ComplexUnitOnEnd = false;
 		rexEditBoxPd.CorrectValue = "";
-		rexEditBoxPd.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxPd, "rexEditBoxPd");
+		rexEditBoxPd.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxPd, "rexEditBoxPd");
 		rexEditBoxPd.Epsilon = 0.0;
 		rexEditBoxPd.InvalidCharacters = "";
 		rexEditBoxPd.MaxTokens = 0;
 		rexEditBoxPd.MinTokens = 0;
-		((Control)rexEditBoxPd).Name = "rexEditBoxPd";
-		rexEditBoxPd.OnDisableAction = (EOnDisable)0;
+		rexEditBoxPd.Name = "rexEditBoxPd";
+		rexEditBoxPd.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxPd.OriginalTextOnEnter = false;
 		rexEditBoxPd.RangeMax = 0.0;
 		rexEditBoxPd.RangeMin = 0.0;
 		rexEditBoxPd.RememberCorrect = false;
-		rexEditBoxPd.RoundingFractional = (EFractialRound)0;
+		rexEditBoxPd.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxPd.RoundingIncrement = 1E-08;
 		rexEditBoxPd.Separator = ".";
-		((Control)rexEditBoxPdCaseB).BackColor = SystemColors.Window;
+		rexEditBoxPdCaseB.BackColor = SystemColors.Window;
 		rexEditBoxPdCaseB.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxPdCaseB.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxPdCaseB.ColorBackgroundStandard = Color.LightGray;
@@ -844,22 +843,22 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxPdCaseB.ComplexSpaceSeparator = false;
 		rexEditBoxPdCaseB.ComplexUnitOnEnd = false;
 		rexEditBoxPdCaseB.CorrectValue = "";
-		rexEditBoxPdCaseB.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxPdCaseB, "rexEditBoxPdCaseB");
+		rexEditBoxPdCaseB.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxPdCaseB, "rexEditBoxPdCaseB");
 		rexEditBoxPdCaseB.Epsilon = 0.0;
 		rexEditBoxPdCaseB.InvalidCharacters = "";
 		rexEditBoxPdCaseB.MaxTokens = 0;
 		rexEditBoxPdCaseB.MinTokens = 0;
-		((Control)rexEditBoxPdCaseB).Name = "rexEditBoxPdCaseB";
-		rexEditBoxPdCaseB.OnDisableAction = (EOnDisable)0;
+		rexEditBoxPdCaseB.Name = "rexEditBoxPdCaseB";
+		rexEditBoxPdCaseB.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxPdCaseB.OriginalTextOnEnter = false;
 		rexEditBoxPdCaseB.RangeMax = 0.0;
 		rexEditBoxPdCaseB.RangeMin = 0.0;
 		rexEditBoxPdCaseB.RememberCorrect = false;
-		rexEditBoxPdCaseB.RoundingFractional = (EFractialRound)0;
+		rexEditBoxPdCaseB.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxPdCaseB.RoundingIncrement = 1E-08;
 		rexEditBoxPdCaseB.Separator = ".";
-		((Control)rexEditBoxPdCaseA).BackColor = SystemColors.Window;
+		rexEditBoxPdCaseA.BackColor = SystemColors.Window;
 		rexEditBoxPdCaseA.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxPdCaseA.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxPdCaseA.ColorBackgroundStandard = Color.LightGray;
@@ -867,22 +866,22 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxPdCaseA.ComplexSpaceSeparator = false;
 		rexEditBoxPdCaseA.ComplexUnitOnEnd = false;
 		rexEditBoxPdCaseA.CorrectValue = "";
-		rexEditBoxPdCaseA.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxPdCaseA, "rexEditBoxPdCaseA");
+		rexEditBoxPdCaseA.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxPdCaseA, "rexEditBoxPdCaseA");
 		rexEditBoxPdCaseA.Epsilon = 0.0;
 		rexEditBoxPdCaseA.InvalidCharacters = "";
 		rexEditBoxPdCaseA.MaxTokens = 0;
 		rexEditBoxPdCaseA.MinTokens = 0;
-		((Control)rexEditBoxPdCaseA).Name = "rexEditBoxPdCaseA";
-		rexEditBoxPdCaseA.OnDisableAction = (EOnDisable)0;
+		rexEditBoxPdCaseA.Name = "rexEditBoxPdCaseA";
+		rexEditBoxPdCaseA.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxPdCaseA.OriginalTextOnEnter = false;
 		rexEditBoxPdCaseA.RangeMax = 0.0;
 		rexEditBoxPdCaseA.RangeMin = 0.0;
 		rexEditBoxPdCaseA.RememberCorrect = false;
-		rexEditBoxPdCaseA.RoundingFractional = (EFractialRound)0;
+		rexEditBoxPdCaseA.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxPdCaseA.RoundingIncrement = 1E-08;
 		rexEditBoxPdCaseA.Separator = ".";
-		((Control)rexEditBoxPv).BackColor = SystemColors.Window;
+		rexEditBoxPv.BackColor = SystemColors.Window;
 		rexEditBoxPv.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxPv.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxPv.ColorBackgroundStandard = Color.LightGray;
@@ -890,32 +889,32 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxPv.ComplexSpaceSeparator = false;
 		rexEditBoxPv.ComplexUnitOnEnd = false;
 		rexEditBoxPv.CorrectValue = "";
-		rexEditBoxPv.DataType = (EControlType)3;
+		rexEditBoxPv.DataType = EControlType.BASE;
 		rexEditBoxPv.Epsilon = 0.0;
 		rexEditBoxPv.InvalidCharacters = "";
-		componentResourceManager.ApplyResources((object)rexEditBoxPv, "rexEditBoxPv");
+		componentResourceManager.ApplyResources(rexEditBoxPv, "rexEditBoxPv");
 		rexEditBoxPv.MaxTokens = 0;
 		rexEditBoxPv.MinTokens = 0;
-		((Control)rexEditBoxPv).Name = "rexEditBoxPv";
-		rexEditBoxPv.OnDisableAction = (EOnDisable)0;
+		rexEditBoxPv.Name = "rexEditBoxPv";
+		rexEditBoxPv.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxPv.OriginalTextOnEnter = false;
 		rexEditBoxPv.RangeMax = 0.0;
 		rexEditBoxPv.RangeMin = 0.0;
 		rexEditBoxPv.RememberCorrect = false;
-		rexEditBoxPv.RoundingFractional = (EFractialRound)0;
+		rexEditBoxPv.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxPv.RoundingIncrement = 1E-08;
 		rexEditBoxPv.Separator = ".";
-		((Control)rexEditBoxPv).TextChanged += new EventHandler(rexEditBoxPv_TextChanged);
-		((Control)rexEditBoxPv).Leave += new EventHandler(rexEditBoxPv_Leave);
-		((Control)groupBoxEnvParameters).Controls.Add((Control)(object)rexEditBoxV);
-		((Control)groupBoxEnvParameters).Controls.Add((Control)(object)rexEditBoxAv);
-		((Control)groupBoxEnvParameters).Controls.Add((Control)(object)checkBoxAvSuV);
-		((Control)groupBoxEnvParameters).Controls.Add((Control)(object)label10);
-		((Control)groupBoxEnvParameters).Controls.Add((Control)(object)labelArea);
-		componentResourceManager.ApplyResources((object)groupBoxEnvParameters, "groupBoxEnvParameters");
-		((Control)groupBoxEnvParameters).Name = "groupBoxEnvParameters";
+		rexEditBoxPv.TextChanged += new EventHandler(rexEditBoxPv_TextChanged);
+		rexEditBoxPv.Leave += new EventHandler(rexEditBoxPv_Leave);
+		groupBoxEnvParameters.Controls.Add(rexEditBoxV);
+		groupBoxEnvParameters.Controls.Add(rexEditBoxAv);
+		groupBoxEnvParameters.Controls.Add(checkBoxAvSuV);
+		groupBoxEnvParameters.Controls.Add(label10);
+		groupBoxEnvParameters.Controls.Add(labelArea);
+		componentResourceManager.ApplyResources(groupBoxEnvParameters, "groupBoxEnvParameters");
+		groupBoxEnvParameters.Name = "groupBoxEnvParameters";
 		groupBoxEnvParameters.TabStop = false;
-		((Control)rexEditBoxV).BackColor = SystemColors.Window;
+		rexEditBoxV.BackColor = SystemColors.Window;
 		rexEditBoxV.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxV.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxV.ColorBackgroundStandard = Color.LightGray;
@@ -923,24 +922,24 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxV.ComplexSpaceSeparator = false;
 		rexEditBoxV.ComplexUnitOnEnd = false;
 		rexEditBoxV.CorrectValue = "";
-		rexEditBoxV.DataType = (EControlType)3;
+		rexEditBoxV.DataType = EControlType.BASE;
 		rexEditBoxV.Epsilon = 0.0;
 		rexEditBoxV.InvalidCharacters = "";
-		componentResourceManager.ApplyResources((object)rexEditBoxV, "rexEditBoxV");
+		componentResourceManager.ApplyResources(rexEditBoxV, "rexEditBoxV");
 		rexEditBoxV.MaxTokens = 0;
 		rexEditBoxV.MinTokens = 0;
-		((Control)rexEditBoxV).Name = "rexEditBoxV";
-		rexEditBoxV.OnDisableAction = (EOnDisable)0;
+		rexEditBoxV.Name = "rexEditBoxV";
+		rexEditBoxV.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxV.OriginalTextOnEnter = false;
 		rexEditBoxV.RangeMax = 0.0;
 		rexEditBoxV.RangeMin = 0.0;
 		rexEditBoxV.RememberCorrect = false;
-		rexEditBoxV.RoundingFractional = (EFractialRound)0;
+		rexEditBoxV.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxV.RoundingIncrement = 1E-08;
 		rexEditBoxV.Separator = ".";
-		((Control)rexEditBoxV).TextChanged += new EventHandler(rexEditBoxV_TextChanged);
-		((Control)rexEditBoxV).Leave += new EventHandler(rexEditBoxV_Leave);
-		((Control)rexEditBoxAv).BackColor = SystemColors.Window;
+		rexEditBoxV.TextChanged += new EventHandler(rexEditBoxV_TextChanged);
+		rexEditBoxV.Leave += new EventHandler(rexEditBoxV_Leave);
+		rexEditBoxAv.BackColor = SystemColors.Window;
 		rexEditBoxAv.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxAv.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxAv.ColorBackgroundStandard = Color.LightGray;
@@ -948,65 +947,65 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxAv.ComplexSpaceSeparator = false;
 		rexEditBoxAv.ComplexUnitOnEnd = false;
 		rexEditBoxAv.CorrectValue = "";
-		rexEditBoxAv.DataType = (EControlType)3;
+		rexEditBoxAv.DataType = EControlType.BASE;
 		rexEditBoxAv.Epsilon = 0.0;
 		rexEditBoxAv.InvalidCharacters = "";
-		componentResourceManager.ApplyResources((object)rexEditBoxAv, "rexEditBoxAv");
+		componentResourceManager.ApplyResources(rexEditBoxAv, "rexEditBoxAv");
 		rexEditBoxAv.MaxTokens = 0;
 		rexEditBoxAv.MinTokens = 0;
-		((Control)rexEditBoxAv).Name = "rexEditBoxAv";
-		rexEditBoxAv.OnDisableAction = (EOnDisable)0;
+		rexEditBoxAv.Name = "rexEditBoxAv";
+		rexEditBoxAv.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxAv.OriginalTextOnEnter = false;
 		rexEditBoxAv.RangeMax = 0.0;
 		rexEditBoxAv.RangeMin = 0.0;
 		rexEditBoxAv.RememberCorrect = false;
-		rexEditBoxAv.RoundingFractional = (EFractialRound)0;
+		rexEditBoxAv.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxAv.RoundingIncrement = 1E-08;
 		rexEditBoxAv.Separator = ".";
-		((Control)rexEditBoxAv).TextChanged += new EventHandler(rexEditBoxAv_TextChanged);
-		((Control)rexEditBoxAv).Leave += new EventHandler(rexEditBoxAv_Leave);
-		componentResourceManager.ApplyResources((object)checkBoxAvSuV, "checkBoxAvSuV");
+		rexEditBoxAv.TextChanged += new EventHandler(rexEditBoxAv_TextChanged);
+		rexEditBoxAv.Leave += new EventHandler(rexEditBoxAv_Leave);
+		componentResourceManager.ApplyResources(checkBoxAvSuV, "checkBoxAvSuV");
 		checkBoxAvSuV.Checked = true;
 		checkBoxAvSuV.CheckState = CheckState.Checked;
-		((Control)checkBoxAvSuV).Name = "checkBoxAvSuV";
+		checkBoxAvSuV.Name = "checkBoxAvSuV";
 		checkBoxAvSuV.UseVisualStyleBackColor = true;
 		checkBoxAvSuV.CheckedChanged += new EventHandler(checkBoxAvSuV_CheckedChanged);
-		componentResourceManager.ApplyResources((object)label10, "label10");
-		((Control)label10).Name = "label10";
-		componentResourceManager.ApplyResources((object)labelArea, "labelArea");
-		((Control)labelArea).Name = "labelArea";
-		componentResourceManager.ApplyResources((object)labelPd, "labelPd");
-		((Control)labelPd).Name = "labelPd";
-		componentResourceManager.ApplyResources((object)labelPdb, "labelPdb");
-		((Control)labelPdb).Name = "labelPdb";
-		componentResourceManager.ApplyResources((object)labelPda, "labelPda");
-		((Control)labelPda).Name = "labelPda";
-		componentResourceManager.ApplyResources((object)labelPv, "labelPv");
-		((Control)labelPv).Name = "labelPv";
-		((Control)groupBoxTimeHistory).Controls.Add((Control)(object)pictureBoxTimeHistory);
-		((Control)groupBoxTimeHistory).Controls.Add((Control)(object)groupBoxTImeHistoryParameters);
-		((Control)groupBoxTimeHistory).Controls.Add((Control)(object)checkBoxTimeHistory);
-		componentResourceManager.ApplyResources((object)groupBoxTimeHistory, "groupBoxTimeHistory");
-		((Control)groupBoxTimeHistory).Name = "groupBoxTimeHistory";
+		componentResourceManager.ApplyResources(label10, "label10");
+		label10.Name = "label10";
+		componentResourceManager.ApplyResources(labelArea, "labelArea");
+		labelArea.Name = "labelArea";
+		componentResourceManager.ApplyResources(labelPd, "labelPd");
+		labelPd.Name = "labelPd";
+		componentResourceManager.ApplyResources(labelPdb, "labelPdb");
+		labelPdb.Name = "labelPdb";
+		componentResourceManager.ApplyResources(labelPda, "labelPda");
+		labelPda.Name = "labelPda";
+		componentResourceManager.ApplyResources(labelPv, "labelPv");
+		labelPv.Name = "labelPv";
+		groupBoxTimeHistory.Controls.Add(pictureBoxTimeHistory);
+		groupBoxTimeHistory.Controls.Add(groupBoxTImeHistoryParameters);
+		groupBoxTimeHistory.Controls.Add(checkBoxTimeHistory);
+		componentResourceManager.ApplyResources(groupBoxTimeHistory, "groupBoxTimeHistory");
+		groupBoxTimeHistory.Name = "groupBoxTimeHistory";
 		groupBoxTimeHistory.TabStop = false;
-		componentResourceManager.ApplyResources((object)pictureBoxTimeHistory, "pictureBoxTimeHistory");
+		componentResourceManager.ApplyResources(pictureBoxTimeHistory, "pictureBoxTimeHistory");
 		pictureBoxTimeHistory.InitialImage = null;
-		((Control)pictureBoxTimeHistory).Name = "pictureBoxTimeHistory";
+		pictureBoxTimeHistory.Name = "pictureBoxTimeHistory";
 		pictureBoxTimeHistory.TabStop = false;
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)rexEditBoxT4T5);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)rexEditBoxT3T4);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)rexEditBoxT2T3);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)rexEditBoxP2);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)rexEditBoxT1T2);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)labelT5);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)labelT4);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)labelT3);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)labelP2);
-		((Control)groupBoxTImeHistoryParameters).Controls.Add((Control)(object)labelT2);
-		componentResourceManager.ApplyResources((object)groupBoxTImeHistoryParameters, "groupBoxTImeHistoryParameters");
-		((Control)groupBoxTImeHistoryParameters).Name = "groupBoxTImeHistoryParameters";
+		groupBoxTImeHistoryParameters.Controls.Add(rexEditBoxT4T5);
+		groupBoxTImeHistoryParameters.Controls.Add(rexEditBoxT3T4);
+		groupBoxTImeHistoryParameters.Controls.Add(rexEditBoxT2T3);
+		groupBoxTImeHistoryParameters.Controls.Add(rexEditBoxP2);
+		groupBoxTImeHistoryParameters.Controls.Add(rexEditBoxT1T2);
+		groupBoxTImeHistoryParameters.Controls.Add(labelT5);
+		groupBoxTImeHistoryParameters.Controls.Add(labelT4);
+		groupBoxTImeHistoryParameters.Controls.Add(labelT3);
+		groupBoxTImeHistoryParameters.Controls.Add(labelP2);
+		groupBoxTImeHistoryParameters.Controls.Add(labelT2);
+		componentResourceManager.ApplyResources(groupBoxTImeHistoryParameters, "groupBoxTImeHistoryParameters");
+		groupBoxTImeHistoryParameters.Name = "groupBoxTImeHistoryParameters";
 		groupBoxTImeHistoryParameters.TabStop = false;
-		((Control)rexEditBoxT4T5).BackColor = SystemColors.Window;
+		rexEditBoxT4T5.BackColor = SystemColors.Window;
 		rexEditBoxT4T5.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxT4T5.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxT4T5.ColorBackgroundStandard = Color.LightGray;
@@ -1014,24 +1013,24 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxT4T5.ComplexSpaceSeparator = false;
 		rexEditBoxT4T5.ComplexUnitOnEnd = false;
 		rexEditBoxT4T5.CorrectValue = "";
-		rexEditBoxT4T5.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxT4T5, "rexEditBoxT4T5");
+		rexEditBoxT4T5.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxT4T5, "rexEditBoxT4T5");
 		rexEditBoxT4T5.Epsilon = 0.0;
 		rexEditBoxT4T5.InvalidCharacters = "";
 		rexEditBoxT4T5.MaxTokens = 0;
 		rexEditBoxT4T5.MinTokens = 0;
-		((Control)rexEditBoxT4T5).Name = "rexEditBoxT4T5";
-		rexEditBoxT4T5.OnDisableAction = (EOnDisable)0;
+		rexEditBoxT4T5.Name = "rexEditBoxT4T5";
+		rexEditBoxT4T5.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxT4T5.OriginalTextOnEnter = false;
 		rexEditBoxT4T5.RangeMax = 0.0;
 		rexEditBoxT4T5.RangeMin = 0.0;
 		rexEditBoxT4T5.RememberCorrect = false;
-		rexEditBoxT4T5.RoundingFractional = (EFractialRound)0;
+		rexEditBoxT4T5.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxT4T5.RoundingIncrement = 1E-08;
 		rexEditBoxT4T5.Separator = ".";
-		((Control)rexEditBoxT4T5).TextChanged += new EventHandler(rexEditBoxT4T5_TextChanged);
-		((Control)rexEditBoxT4T5).Leave += new EventHandler(rexEditBoxT4T5_Leave);
-		((Control)rexEditBoxT3T4).BackColor = SystemColors.Window;
+		rexEditBoxT4T5.TextChanged += new EventHandler(rexEditBoxT4T5_TextChanged);
+		rexEditBoxT4T5.Leave += new EventHandler(rexEditBoxT4T5_Leave);
+		rexEditBoxT3T4.BackColor = SystemColors.Window;
 		rexEditBoxT3T4.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxT3T4.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxT3T4.ColorBackgroundStandard = Color.LightGray;
@@ -1039,24 +1038,24 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxT3T4.ComplexSpaceSeparator = false;
 		rexEditBoxT3T4.ComplexUnitOnEnd = false;
 		rexEditBoxT3T4.CorrectValue = "";
-		rexEditBoxT3T4.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxT3T4, "rexEditBoxT3T4");
+		rexEditBoxT3T4.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxT3T4, "rexEditBoxT3T4");
 		rexEditBoxT3T4.Epsilon = 0.0;
 		rexEditBoxT3T4.InvalidCharacters = "";
 		rexEditBoxT3T4.MaxTokens = 0;
 		rexEditBoxT3T4.MinTokens = 0;
-		((Control)rexEditBoxT3T4).Name = "rexEditBoxT3T4";
-		rexEditBoxT3T4.OnDisableAction = (EOnDisable)0;
+		rexEditBoxT3T4.Name = "rexEditBoxT3T4";
+		rexEditBoxT3T4.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxT3T4.OriginalTextOnEnter = false;
 		rexEditBoxT3T4.RangeMax = 0.0;
 		rexEditBoxT3T4.RangeMin = 0.0;
 		rexEditBoxT3T4.RememberCorrect = false;
-		rexEditBoxT3T4.RoundingFractional = (EFractialRound)0;
+		rexEditBoxT3T4.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxT3T4.RoundingIncrement = 1E-08;
 		rexEditBoxT3T4.Separator = ".";
-		((Control)rexEditBoxT3T4).TextChanged += new EventHandler(rexEditBoxT3T4_TextChanged);
-		((Control)rexEditBoxT3T4).Leave += new EventHandler(rexEditBoxT3T4_Leave);
-		((Control)rexEditBoxT2T3).BackColor = SystemColors.Window;
+		rexEditBoxT3T4.TextChanged += new EventHandler(rexEditBoxT3T4_TextChanged);
+		rexEditBoxT3T4.Leave += new EventHandler(rexEditBoxT3T4_Leave);
+		rexEditBoxT2T3.BackColor = SystemColors.Window;
 		rexEditBoxT2T3.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxT2T3.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxT2T3.ColorBackgroundStandard = Color.LightGray;
@@ -1064,24 +1063,24 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxT2T3.ComplexSpaceSeparator = false;
 		rexEditBoxT2T3.ComplexUnitOnEnd = false;
 		rexEditBoxT2T3.CorrectValue = "";
-		rexEditBoxT2T3.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxT2T3, "rexEditBoxT2T3");
+		rexEditBoxT2T3.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxT2T3, "rexEditBoxT2T3");
 		rexEditBoxT2T3.Epsilon = 0.0;
 		rexEditBoxT2T3.InvalidCharacters = "";
 		rexEditBoxT2T3.MaxTokens = 0;
 		rexEditBoxT2T3.MinTokens = 0;
-		((Control)rexEditBoxT2T3).Name = "rexEditBoxT2T3";
-		rexEditBoxT2T3.OnDisableAction = (EOnDisable)0;
+		rexEditBoxT2T3.Name = "rexEditBoxT2T3";
+		rexEditBoxT2T3.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxT2T3.OriginalTextOnEnter = false;
 		rexEditBoxT2T3.RangeMax = 0.0;
 		rexEditBoxT2T3.RangeMin = 0.0;
 		rexEditBoxT2T3.RememberCorrect = false;
-		rexEditBoxT2T3.RoundingFractional = (EFractialRound)0;
+		rexEditBoxT2T3.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxT2T3.RoundingIncrement = 1E-08;
 		rexEditBoxT2T3.Separator = ".";
-		((Control)rexEditBoxT2T3).TextChanged += new EventHandler(rexEditBoxT2T3_TextChanged);
-		((Control)rexEditBoxT2T3).Leave += new EventHandler(rexEditBoxT2T3_Leave);
-		((Control)rexEditBoxP2).BackColor = SystemColors.Window;
+		rexEditBoxT2T3.TextChanged += new EventHandler(rexEditBoxT2T3_TextChanged);
+		rexEditBoxT2T3.Leave += new EventHandler(rexEditBoxT2T3_Leave);
+		rexEditBoxP2.BackColor = SystemColors.Window;
 		rexEditBoxP2.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxP2.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxP2.ColorBackgroundStandard = Color.LightGray;
@@ -1089,24 +1088,24 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxP2.ComplexSpaceSeparator = false;
 		rexEditBoxP2.ComplexUnitOnEnd = false;
 		rexEditBoxP2.CorrectValue = "";
-		rexEditBoxP2.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxP2, "rexEditBoxP2");
+		rexEditBoxP2.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxP2, "rexEditBoxP2");
 		rexEditBoxP2.Epsilon = 0.0;
 		rexEditBoxP2.InvalidCharacters = "";
 		rexEditBoxP2.MaxTokens = 0;
 		rexEditBoxP2.MinTokens = 0;
-		((Control)rexEditBoxP2).Name = "rexEditBoxP2";
-		rexEditBoxP2.OnDisableAction = (EOnDisable)0;
+		rexEditBoxP2.Name = "rexEditBoxP2";
+		rexEditBoxP2.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxP2.OriginalTextOnEnter = false;
 		rexEditBoxP2.RangeMax = 0.0;
 		rexEditBoxP2.RangeMin = 0.0;
 		rexEditBoxP2.RememberCorrect = false;
-		rexEditBoxP2.RoundingFractional = (EFractialRound)0;
+		rexEditBoxP2.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxP2.RoundingIncrement = 1E-08;
 		rexEditBoxP2.Separator = ".";
-		((Control)rexEditBoxP2).TextChanged += new EventHandler(rexEditBoxP2_TextChanged);
-		((Control)rexEditBoxP2).Leave += new EventHandler(rexEditBoxP2_Leave);
-		((Control)rexEditBoxT1T2).BackColor = SystemColors.Window;
+		rexEditBoxP2.TextChanged += new EventHandler(rexEditBoxP2_TextChanged);
+		rexEditBoxP2.Leave += new EventHandler(rexEditBoxP2_Leave);
+		rexEditBoxT1T2.BackColor = SystemColors.Window;
 		rexEditBoxT1T2.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxT1T2.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxT1T2.ColorBackgroundStandard = Color.LightGray;
@@ -1114,43 +1113,43 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxT1T2.ComplexSpaceSeparator = false;
 		rexEditBoxT1T2.ComplexUnitOnEnd = false;
 		rexEditBoxT1T2.CorrectValue = "";
-		rexEditBoxT1T2.DataType = (EControlType)3;
-		componentResourceManager.ApplyResources((object)rexEditBoxT1T2, "rexEditBoxT1T2");
+		rexEditBoxT1T2.DataType = EControlType.BASE;
+		componentResourceManager.ApplyResources(rexEditBoxT1T2, "rexEditBoxT1T2");
 		rexEditBoxT1T2.Epsilon = 0.0;
 		rexEditBoxT1T2.InvalidCharacters = "";
 		rexEditBoxT1T2.MaxTokens = 0;
 		rexEditBoxT1T2.MinTokens = 0;
-		((Control)rexEditBoxT1T2).Name = "rexEditBoxT1T2";
-		rexEditBoxT1T2.OnDisableAction = (EOnDisable)0;
+		rexEditBoxT1T2.Name = "rexEditBoxT1T2";
+		rexEditBoxT1T2.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxT1T2.OriginalTextOnEnter = false;
 		rexEditBoxT1T2.RangeMax = 0.0;
 		rexEditBoxT1T2.RangeMin = 0.0;
 		rexEditBoxT1T2.RememberCorrect = false;
-		rexEditBoxT1T2.RoundingFractional = (EFractialRound)0;
+		rexEditBoxT1T2.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxT1T2.RoundingIncrement = 1E-08;
 		rexEditBoxT1T2.Separator = ".";
-		((Control)rexEditBoxT1T2).TextChanged += new EventHandler(rexEditBoxT1T2_TextChanged);
-		((Control)rexEditBoxT1T2).Leave += new EventHandler(rexEditBoxT1T2_Leave);
-		componentResourceManager.ApplyResources((object)labelT5, "labelT5");
-		((Control)labelT5).Name = "labelT5";
-		componentResourceManager.ApplyResources((object)labelT4, "labelT4");
-		((Control)labelT4).Name = "labelT4";
-		componentResourceManager.ApplyResources((object)labelT3, "labelT3");
-		((Control)labelT3).Name = "labelT3";
-		componentResourceManager.ApplyResources((object)labelP2, "labelP2");
-		((Control)labelP2).Name = "labelP2";
-		componentResourceManager.ApplyResources((object)labelT2, "labelT2");
-		((Control)labelT2).Name = "labelT2";
-		componentResourceManager.ApplyResources((object)checkBoxTimeHistory, "checkBoxTimeHistory");
-		((Control)checkBoxTimeHistory).Name = "checkBoxTimeHistory";
+		rexEditBoxT1T2.TextChanged += new EventHandler(rexEditBoxT1T2_TextChanged);
+		rexEditBoxT1T2.Leave += new EventHandler(rexEditBoxT1T2_Leave);
+		componentResourceManager.ApplyResources(labelT5, "labelT5");
+		labelT5.Name = "labelT5";
+		componentResourceManager.ApplyResources(labelT4, "labelT4");
+		labelT4.Name = "labelT4";
+		componentResourceManager.ApplyResources(labelT3, "labelT3");
+		labelT3.Name = "labelT3";
+		componentResourceManager.ApplyResources(labelP2, "labelP2");
+		labelP2.Name = "labelP2";
+		componentResourceManager.ApplyResources(labelT2, "labelT2");
+		labelT2.Name = "labelT2";
+		componentResourceManager.ApplyResources(checkBoxTimeHistory, "checkBoxTimeHistory");
+		checkBoxTimeHistory.Name = "checkBoxTimeHistory";
 		checkBoxTimeHistory.UseVisualStyleBackColor = true;
 		checkBoxTimeHistory.CheckedChanged += new EventHandler(checkBoxTimeHistory_CheckedChanged);
-		((Control)groupBoxLoadCase).Controls.Add((Control)(object)rexEditBoxExplosionNewLoadCase);
-		((Control)groupBoxLoadCase).Controls.Add((Control)(object)labelNewLoadCase);
-		componentResourceManager.ApplyResources((object)groupBoxLoadCase, "groupBoxLoadCase");
-		((Control)groupBoxLoadCase).Name = "groupBoxLoadCase";
+		groupBoxLoadCase.Controls.Add(rexEditBoxExplosionNewLoadCase);
+		groupBoxLoadCase.Controls.Add(labelNewLoadCase);
+		componentResourceManager.ApplyResources(groupBoxLoadCase, "groupBoxLoadCase");
+		groupBoxLoadCase.Name = "groupBoxLoadCase";
 		groupBoxLoadCase.TabStop = false;
-		((Control)rexEditBoxExplosionNewLoadCase).BackColor = SystemColors.Window;
+		rexEditBoxExplosionNewLoadCase.BackColor = SystemColors.Window;
 		rexEditBoxExplosionNewLoadCase.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxExplosionNewLoadCase.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxExplosionNewLoadCase.ColorBackgroundStandard = Color.LightGray;
@@ -1158,26 +1157,26 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxExplosionNewLoadCase.ComplexSpaceSeparator = false;
 		rexEditBoxExplosionNewLoadCase.ComplexUnitOnEnd = false;
 		rexEditBoxExplosionNewLoadCase.CorrectValue = "";
-		rexEditBoxExplosionNewLoadCase.DataType = (EControlType)3;
+		rexEditBoxExplosionNewLoadCase.DataType = EControlType.BASE;
 		rexEditBoxExplosionNewLoadCase.Epsilon = 0.0;
 		rexEditBoxExplosionNewLoadCase.InvalidCharacters = "";
-		componentResourceManager.ApplyResources((object)rexEditBoxExplosionNewLoadCase, "rexEditBoxExplosionNewLoadCase");
+		componentResourceManager.ApplyResources(rexEditBoxExplosionNewLoadCase, "rexEditBoxExplosionNewLoadCase");
 		rexEditBoxExplosionNewLoadCase.MaxTokens = 0;
 		rexEditBoxExplosionNewLoadCase.MinTokens = 0;
-		((Control)rexEditBoxExplosionNewLoadCase).Name = "rexEditBoxExplosionNewLoadCase";
-		rexEditBoxExplosionNewLoadCase.OnDisableAction = (EOnDisable)0;
+		rexEditBoxExplosionNewLoadCase.Name = "rexEditBoxExplosionNewLoadCase";
+		rexEditBoxExplosionNewLoadCase.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxExplosionNewLoadCase.OriginalTextOnEnter = false;
 		rexEditBoxExplosionNewLoadCase.RangeMax = 0.0;
 		rexEditBoxExplosionNewLoadCase.RangeMin = 0.0;
 		rexEditBoxExplosionNewLoadCase.RememberCorrect = false;
-		rexEditBoxExplosionNewLoadCase.RoundingFractional = (EFractialRound)0;
+		rexEditBoxExplosionNewLoadCase.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxExplosionNewLoadCase.RoundingIncrement = 1E-08;
 		rexEditBoxExplosionNewLoadCase.Separator = ".";
-		((Control)rexEditBoxExplosionNewLoadCase).TextChanged += new EventHandler(rexEditBoxExplosionNewLoadCase_TextChanged);
-		((Control)rexEditBoxExplosionNewLoadCase).Leave += new EventHandler(rexEditBoxNewLoadCase_Leave);
-		componentResourceManager.ApplyResources((object)labelNewLoadCase, "labelNewLoadCase");
-		((Control)labelNewLoadCase).Name = "labelNewLoadCase";
-		((Control)rexEditBoxExplosionSelection).BackColor = SystemColors.Window;
+		rexEditBoxExplosionNewLoadCase.TextChanged += new EventHandler(rexEditBoxExplosionNewLoadCase_TextChanged);
+		rexEditBoxExplosionNewLoadCase.Leave += new EventHandler(rexEditBoxNewLoadCase_Leave);
+		componentResourceManager.ApplyResources(labelNewLoadCase, "labelNewLoadCase");
+		labelNewLoadCase.Name = "labelNewLoadCase";
+		rexEditBoxExplosionSelection.BackColor = SystemColors.Window;
 		rexEditBoxExplosionSelection.ColorBackgroundDisabled = Color.LightGray;
 		rexEditBoxExplosionSelection.ColorBackgroundNeutral = SystemColors.Window;
 		rexEditBoxExplosionSelection.ColorBackgroundStandard = Color.LightGray;
@@ -1185,50 +1184,50 @@ public class SubExplosion : REXExtensionControl
 		rexEditBoxExplosionSelection.ComplexSpaceSeparator = false;
 		rexEditBoxExplosionSelection.ComplexUnitOnEnd = false;
 		rexEditBoxExplosionSelection.CorrectValue = "";
-		rexEditBoxExplosionSelection.DataType = (EControlType)3;
+		rexEditBoxExplosionSelection.DataType = EControlType.BASE;
 		rexEditBoxExplosionSelection.Epsilon = 0.0;
 		rexEditBoxExplosionSelection.InvalidCharacters = "";
-		componentResourceManager.ApplyResources((object)rexEditBoxExplosionSelection, "rexEditBoxExplosionSelection");
+		componentResourceManager.ApplyResources(rexEditBoxExplosionSelection, "rexEditBoxExplosionSelection");
 		rexEditBoxExplosionSelection.MaxTokens = 0;
 		rexEditBoxExplosionSelection.MinTokens = 0;
-		((Control)rexEditBoxExplosionSelection).Name = "rexEditBoxExplosionSelection";
-		rexEditBoxExplosionSelection.OnDisableAction = (EOnDisable)0;
+		rexEditBoxExplosionSelection.Name = "rexEditBoxExplosionSelection";
+		rexEditBoxExplosionSelection.OnDisableAction = EOnDisable.EMPTY_TEXT;
 		rexEditBoxExplosionSelection.OriginalTextOnEnter = false;
 		rexEditBoxExplosionSelection.RangeMax = 0.0;
 		rexEditBoxExplosionSelection.RangeMin = 0.0;
 		rexEditBoxExplosionSelection.RememberCorrect = false;
-		rexEditBoxExplosionSelection.RoundingFractional = (EFractialRound)0;
+		rexEditBoxExplosionSelection.RoundingFractional = EFractialRound.DISABLED;
 		rexEditBoxExplosionSelection.RoundingIncrement = 1E-08;
 		rexEditBoxExplosionSelection.Separator = ".";
-		((Control)rexEditBoxExplosionSelection).TextChanged += new EventHandler(rexEditBoxSelection_TextChanged);
-		((Control)rexEditBoxExplosionSelection).Leave += new EventHandler(rexEditBoxExplosionSelection_Leave);
-		componentResourceManager.ApplyResources((object)label7, "label7");
-		((Control)label7).Name = "label7";
-		((Control)groupBoxSelection).Controls.Add((Control)(object)label7);
-		((Control)groupBoxSelection).Controls.Add((Control)(object)rexEditBoxExplosionSelection);
-		componentResourceManager.ApplyResources((object)groupBoxSelection, "groupBoxSelection");
-		((Control)groupBoxSelection).Name = "groupBoxSelection";
+		rexEditBoxExplosionSelection.TextChanged += new EventHandler(rexEditBoxSelection_TextChanged);
+		rexEditBoxExplosionSelection.Leave += new EventHandler(rexEditBoxExplosionSelection_Leave);
+		componentResourceManager.ApplyResources(label7, "label7");
+		label7.Name = "label7";
+		groupBoxSelection.Controls.Add(label7);
+		groupBoxSelection.Controls.Add(rexEditBoxExplosionSelection);
+		componentResourceManager.ApplyResources(groupBoxSelection, "groupBoxSelection");
+		groupBoxSelection.Name = "groupBoxSelection";
 		groupBoxSelection.TabStop = false;
-		componentResourceManager.ApplyResources((object)this, "$this");
+		componentResourceManager.ApplyResources(this, "$this");
 		base.AutoScaleMode = AutoScaleMode.Font;
-		((Control)this).Controls.Add((Control)(object)groupBoxLoadCase);
-		((Control)this).Controls.Add((Control)(object)groupBoxTimeHistory);
-		((Control)this).Controls.Add((Control)(object)groupBoxPressure);
-		((Control)this).Controls.Add((Control)(object)groupBoxSelection);
-		((Control)this).Name = "SubExplosion";
-		((Control)groupBoxPressure).ResumeLayout(false);
-		((Control)groupBoxPressure).PerformLayout();
-		((Control)groupBoxEnvParameters).ResumeLayout(false);
-		((Control)groupBoxEnvParameters).PerformLayout();
-		((Control)groupBoxTimeHistory).ResumeLayout(false);
-		((Control)groupBoxTimeHistory).PerformLayout();
+		Controls.Add(groupBoxLoadCase);
+		Controls.Add(groupBoxTimeHistory);
+		Controls.Add(groupBoxPressure);
+		Controls.Add(groupBoxSelection);
+		Name = "SubExplosion";
+		groupBoxPressure.ResumeLayout(false);
+		groupBoxPressure.PerformLayout();
+		groupBoxEnvParameters.ResumeLayout(false);
+		groupBoxEnvParameters.PerformLayout();
+		groupBoxTimeHistory.ResumeLayout(false);
+		groupBoxTimeHistory.PerformLayout();
 		((ISupportInitialize)pictureBoxTimeHistory).EndInit();
-		((Control)groupBoxTImeHistoryParameters).ResumeLayout(false);
-		((Control)groupBoxTImeHistoryParameters).PerformLayout();
-		((Control)groupBoxLoadCase).ResumeLayout(false);
-		((Control)groupBoxLoadCase).PerformLayout();
-		((Control)groupBoxSelection).ResumeLayout(false);
-		((Control)groupBoxSelection).PerformLayout();
-		((Control)this).ResumeLayout(false);
+		groupBoxTImeHistoryParameters.ResumeLayout(false);
+		groupBoxTImeHistoryParameters.PerformLayout();
+		groupBoxLoadCase.ResumeLayout(false);
+		groupBoxLoadCase.PerformLayout();
+		groupBoxSelection.ResumeLayout(false);
+		groupBoxSelection.PerformLayout();
+		ResumeLayout(false);
 	}
 }
