@@ -46,21 +46,21 @@ namespace REX.NTC2008ExceptionalLoad.Main
                                                             IRobotCaseAnalizeType.I_CAT_DYNAMIC_MODAL);
 
             //------------- T.H.
-            RobotOM.IRobotSimpleCase caseObject1 = robotAppl.Project.Structure.Cases.CreateSimple(robotAppl.Project.Structure.Cases.FreeNumber, "Esplosione Time History",
+            RobotOM.IRobotSimpleCase timeHistoryCase = robotAppl.Project.Structure.Cases.CreateSimple(robotAppl.Project.Structure.Cases.FreeNumber, "Esplosione Time History",
                                                                                                  IRobotCaseNature.I_CN_POSITIONING_LOADS,
                                                                                                  IRobotCaseAnalizeType.I_CAT_TIME_HISTORIES);
-		    RobotOM.IRobotTimeHistoryFunctionList imports = robotAppl.Project.Structure.Cases.TimeHistoryFunctions;
-		    RobotOM.RobotTimeHistoryPointsCollection PointsStore = imports.Create();
+		    RobotOM.IRobotTimeHistoryFunctionList functions = robotAppl.Project.Structure.Cases.TimeHistoryFunctions;
+		    RobotOM.RobotTimeHistoryPointsCollection functionPoints = functions.Create();
             foreach( Point2d point in points)
             {
-                PointsStore.Add( point.X, point.Y);
+                functionPoints.Add( point.X, point.Y);
             }		
-			// The stored function is referenced by this name in parObject.Set, so the two strings
-			// must match.
-			imports.Store( "Explosion function", PointsStore);
-			RobotOM.IRobotTimeHistoryAnalysisParams parObject = (RobotOM.IRobotTimeHistoryAnalysisParams)caseObject1.GetAnalysisParams();
-            parObject.Set( staticLoadCaseNumber, "Explosion function", 1.0f, 0.0f);
-            caseObject1.SetAnalysisParams(parObject);
+			// The stored function is referenced by this name in analysisParams.Set, so the two
+			// strings must match.
+			functions.Store( "Explosion function", functionPoints);
+			RobotOM.IRobotTimeHistoryAnalysisParams analysisParams = (RobotOM.IRobotTimeHistoryAnalysisParams)timeHistoryCase.GetAnalysisParams();
+            analysisParams.Set( staticLoadCaseNumber, "Explosion function", 1.0f, 0.0f);
+            timeHistoryCase.SetAnalysisParams(analysisParams);
         }
 
         public void AddLoadCase( IRobotSimpleCase loadCase, 
