@@ -120,38 +120,38 @@ namespace REX.NTC2008ExceptionalLoad.Main
             asseX[1] = dy;
             asseX[2] = dz;
 
-            Vector asseZ = new Vector( 3);
-            asseZ[0] = x4 - x1;
-            asseZ[1] = y4 - y1;
-            asseZ[2] = z4 - z1;
-
             Vector asseY = new Vector( 3);
-            // asseX × asseZ, the panel normal.
-            asseY[0] = asseX[1] * asseZ[2] - asseX[2] * asseZ[1];
-            asseY[1] = asseX[2] * asseZ[0] - asseX[0] * asseZ[2];
-            asseY[2] = asseX[0] * asseZ[1] - asseX[1] * asseZ[0];
+            asseY[0] = x4 - x1;
+            asseY[1] = y4 - y1;
+            asseY[2] = z4 - z1;
+
+            Vector asseZ = new Vector( 3);
+            // asseX × asseY, the panel normal.
+            asseZ[0] = asseX[1] * asseY[2] - asseX[2] * asseY[1];
+            asseZ[1] = asseX[2] * asseY[0] - asseX[0] * asseY[2];
+            asseZ[2] = asseX[0] * asseY[1] - asseX[1] * asseY[0];
 
             asseX.NormalizedVector();
-            asseZ.NormalizedVector();
             asseY.NormalizedVector();
+            asseZ.NormalizedVector();
 
-            // Column order X, Z, Y maps the in-plane perpendicular to local Y and the normal to
-            // local Z. The conversions in Point3d index this layout.
+            // Columns 0, 1 and 2 hold local X, Y and Z. The conversions in Point3d index this
+            // layout.
             Matrix roto = new Matrix( 3, 4);
 
             roto[0, 0] = asseX[0];
-            roto[0, 1] = asseZ[0];
-            roto[0, 2] = asseY[0];
+            roto[0, 1] = asseY[0];
+            roto[0, 2] = asseZ[0];
             roto[0, 3] = x1;
 
             roto[1, 0] = asseX[1];
-            roto[1, 1] = asseZ[1];
-            roto[1, 2] = asseY[1];
+            roto[1, 1] = asseY[1];
+            roto[1, 2] = asseZ[1];
             roto[1, 3] = y1;
 
             roto[2, 0] = asseX[2];
-            roto[2, 1] = asseZ[2];
-            roto[2, 2] = asseY[2];
+            roto[2, 1] = asseY[2];
+            roto[2, 2] = asseZ[2];
             roto[2, 3] = z1;
 
             return roto;
