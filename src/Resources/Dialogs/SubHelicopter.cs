@@ -455,11 +455,11 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
             selectionIsCorrect = CheckSelection(rexEditBoxSelection.Text);
             if(selectionIsCorrect && checkBoxDirectionNormal.Checked)
             {
-                int lastnum = selection.Get(1);
+                int panelNumber = selection.Get(1);
                 // The plane coefficients A, B, C of the panel form its normal, which is normalised
                 // to unit length before it becomes the load direction. Selection items are
                 // numbered from 1, and CheckSelection has just ensured there is exactly one.
-                Plane p = new Plane((IRobotObjObject)robotAppl.Project.Structure.Objects.Get(lastnum));
+                Plane p = new Plane(robotAppl.Project.Structure.Objects.Get(panelNumber));
                 Vector v = new Vector(3);
                 v[0] = p.A;
                 v[1] = p.B;
@@ -785,28 +785,28 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
             Data data = ((Extension)base.ThisExtension).Data;
             ROHTMLLib.IXHTMLDocument xhtmlDoc = base.ThisExtension.ROHTMLDocument();
             xhtmlDoc.NumberedHeaders = true;
-            ROHTMLLib.IXHTMLElement iXhtmlElement = xhtmlDoc.Body;
-            iXhtmlElement.AddHeader(1, ((Extension)base.ThisExtension).Data.HelicopterNewLoadCaseName).AddAttribute("align", "center");
-            iXhtmlElement.AddLineBreak();
-            ROHTMLLib.IXHTMLElement tet1 = iXhtmlElement.AddBlockquote("");
+            ROHTMLLib.IXHTMLElement body = xhtmlDoc.Body;
+            body.AddHeader(1, ((Extension)base.ThisExtension).Data.HelicopterNewLoadCaseName).AddAttribute("align", "center");
+            body.AddLineBreak();
+            ROHTMLLib.IXHTMLElement blockquote = body.AddBlockquote("");
             // The note copies the text of the edit boxes, so values appear as displayed, with the
             // selection text exactly as typed.
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.PanelSelection + this.rexEditBoxSelection.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.HelicopterMass + this.rexEditBoxMass.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.StaticForce + this.rexEditBoxForce.Text + " [3.6.12] \n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Direction + " " + "x = " + this.rexEditBoxDirectionX.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Direction + " " + "y = " + this.rexEditBoxDirectionY.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Direction + " " + "z = " + this.rexEditBoxDirectionZ.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.LoadContour + " " + "Lx = " + this.rexEditBoxLx.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.LoadContour + " " + "Ly = " + this.rexEditBoxLy.Text + "\n");
-            tet1.AddLine("Teta = " + this.rexEditBoxTeta.Text + "\n");
-            tet1.AddLine("Area = " + this.rexEditBoxArea.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Center + " " + "x = " + this.rexEditBoxCenterX.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Center + " " + "y = " + this.rexEditBoxCenterY.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Center + " " + "z = " + this.rexEditBoxCenterZ.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Pressure + " " + "Px = " + this.rexEditBoxPx.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Pressure + " " + "Py = " + this.rexEditBoxPy.Text + "\n");
-            tet1.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Pressure + " " + "Pz = " + this.rexEditBoxPz.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.PanelSelection + this.rexEditBoxSelection.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.HelicopterMass + this.rexEditBoxMass.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.StaticForce + this.rexEditBoxForce.Text + " [3.6.12] \n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Direction + " " + "x = " + this.rexEditBoxDirectionX.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Direction + " " + "y = " + this.rexEditBoxDirectionY.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Direction + " " + "z = " + this.rexEditBoxDirectionZ.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.LoadContour + " " + "Lx = " + this.rexEditBoxLx.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.LoadContour + " " + "Ly = " + this.rexEditBoxLy.Text + "\n");
+            blockquote.AddLine("Teta = " + this.rexEditBoxTeta.Text + "\n");
+            blockquote.AddLine("Area = " + this.rexEditBoxArea.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Center + " " + "x = " + this.rexEditBoxCenterX.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Center + " " + "y = " + this.rexEditBoxCenterY.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Center + " " + "z = " + this.rexEditBoxCenterZ.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Pressure + " " + "Px = " + this.rexEditBoxPx.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Pressure + " " + "Py = " + this.rexEditBoxPy.Text + "\n");
+            blockquote.AddLine(REX.NTC2008ExceptionalLoad.Resources.Strings.Texts.Pressure + " " + "Pz = " + this.rexEditBoxPz.Text + "\n");
             // The note is saved as a single .mht file in the user location and named after the
             // extension, so every added load writes to the same path.
             string fileName = base.ThisExtension.GetREXEnvironment().GetUserLocation() + "\\" + base.ThisApplication.Context2.Extension.Name + ".mht";
@@ -843,7 +843,7 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
                 // accidental nature and linear static analysis.
                 int caseNumber = robotAppl.Project.Structure.Cases.FreeNumber;
                 IRobotSimpleCase sCase =
-                    (IRobotSimpleCase)robotAppl.Project.Structure.Cases.CreateSimple(
+                    robotAppl.Project.Structure.Cases.CreateSimple(
                     caseNumber,
                     data.HelicopterNewLoadCaseName,
                     IRobotCaseNature.I_CN_ACCIDENTAL,
