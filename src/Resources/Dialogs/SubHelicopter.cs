@@ -159,8 +159,6 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
         /// </summary>
         public void SetData()
         {
-            Data data = ((Extension)base.ThisExtension).Data;
-
             SetDataDirectionX();
             SetDataDirectionY();
             SetDataDirectionZ();
@@ -179,8 +177,6 @@ namespace REX.NTC2008ExceptionalLoad.Resources.Dialogs
             SetDataCenterZ();
 
             SetDataSelection();
-            if (rexEditBoxSelection.ControlState == EControlState.CORRECT)
-                data.HelicopterSelection = rexEditBoxSelection.Text;
         }
 
         private void SetDataSelection()
