@@ -38,10 +38,9 @@ namespace REX.NTC2008ExceptionalLoad.Main
         private void AddTimeHistory( int staticLoadCaseNumber, List<Point2d> points, double pressure)
         {
 			// Each new case takes the model's first free case number, so no existing case is hit.
-			int nCaseNb = robotAppl.Project.Structure.Cases.FreeNumber;
 
             // -----Analisi modale...
-            robotAppl.Project.Structure.Cases.CreateSimple( nCaseNb, "Analisi modale per esplosione",
+            robotAppl.Project.Structure.Cases.CreateSimple( robotAppl.Project.Structure.Cases.FreeNumber, "Analisi modale per esplosione",
                                                             IRobotCaseNature.I_CN_POSITIONING_LOADS,
                                                             IRobotCaseAnalizeType.I_CAT_DYNAMIC_MODAL);
 
