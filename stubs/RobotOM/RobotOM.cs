@@ -381,8 +381,9 @@ public class RobotViewMngr
     public IRobotView3 CreateView(IRobotViewType type)
     {
         count++;
-        Console.WriteLine("view " + count + " (" + type + ") created");
-        return new RobotView("view " + count + " (" + type + ")");
+        RobotView view = new RobotView("view " + count + " (" + type + ")");
+        Console.WriteLine(view.Name + " created");
+        return view;
     }
 
     public void Refresh()
@@ -401,12 +402,12 @@ public interface IRobotView3
 
 class RobotView : IRobotView3
 {
-    readonly string name;
-
     internal RobotView(string name)
     {
-        this.name = name;
+        Name = name;
     }
+
+    internal string Name { get; }
 
     public RobotViewParamsDisplay ParamsDisplay { get; } = new RobotViewParamsDisplay();
     public int Visible { get; set; }
@@ -417,7 +418,7 @@ class RobotView : IRobotView3
     }
 
     public void SetLocal(RobotGeoPoint3D point1, RobotGeoPoint3D point2, RobotGeoPoint3D point3) =>
-        Console.WriteLine(name + ": local frame " + point1 + " " + point2 + " " + point3);
+        Console.WriteLine(Name + ": local frame " + point1 + " " + point2 + " " + point3);
 }
 
 public class RobotViewParamsDisplay
